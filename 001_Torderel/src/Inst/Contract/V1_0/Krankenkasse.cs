@@ -1,0 +1,266 @@
+namespace Torderel.Inst.Contract.V1_0 {
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using Torderel.Sdd.BusinessCore.Interfaces.TypeDescription;
+    using System;
+    using System.ComponentModel;
+    using System.Collections.Generic;
+    using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+    using System.Collections;
+    using Torderel.Framework.Validation;
+    using Torderel.Framework.Dataelements;
+    
+    
+    [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.ComponentModel.TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    [Serializable]
+    [GeneratedCode("XsdGenerator", "1.1.0.1")]
+    [ValidationKey("Torderel.Inst.Contract.Krankenkasse")] 
+    [XmlType("Torderel.Inst.Contract.V1_0.Krankenkasse", Namespace="http://xml.torderel.de/inst/v01")]
+    public class Krankenkasse : Institution, System.ComponentModel.INotifyPropertyChanged, ICloneable, IEditableObject {
+        
+        private string titelField;
+
+        private string bezeichnung1Field;
+
+        private string bezeichnung2Field;
+
+        private string bezeichnung3Field;
+
+        private string bezeichnung4Field;
+
+        private KrkDetail detailsField;
+
+        private string nummerField;
+
+        private string landField;
+
+        private Krankenkasse _clone;
+
+        [DataelementAttribute(1432, "Torderel.Inst.Contract.V1_0")]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "1432", Description = "Datenelement 1432", ShortHandExpression = "KRKART",
+            Style = SddFieldStyleEnum.ELEMENT)]
+        public string Titel
+        {
+            get
+            {
+                return this.titelField;
+            }
+            set
+            {
+                if ((value != this.Titel))
+                {
+                    this.titelField = value;
+                    this.NotifyPropertyChanged("Titel");
+                }
+            }
+        }
+
+        [DataelementAttribute(459, "Torderel.Inst.Contract.V1_0")]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "459", Description = "Datenelement 459", ShortHandExpression = "BEZ30",
+            Style = SddFieldStyleEnum.ELEMENT)]
+        public string Bezeichnung1
+        {
+            get
+            {
+                return this.bezeichnung1Field;
+            }
+            set
+            {
+                if ((value != this.Bezeichnung1))
+                {
+                    this.bezeichnung1Field = value;
+                    this.NotifyPropertyChanged("Bezeichnung1");
+                }
+            }
+        }
+
+        [DataelementAttribute(459, "Torderel.Inst.Contract.V1_0")]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "459", Description = "Datenelement 459", ShortHandExpression = "BEZ30",
+            Style = SddFieldStyleEnum.ELEMENT)]
+        public string Bezeichnung2
+        {
+            get
+            {
+                return this.bezeichnung2Field;
+            }
+            set
+            {
+                if ((value != this.Bezeichnung2))
+                {
+                    this.bezeichnung2Field = value;
+                    this.NotifyPropertyChanged("Bezeichnung2");
+                }
+            }
+        }
+
+        [DataelementAttribute(459, "Torderel.Inst.Contract.V1_0")]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "459", Description = "Datenelement 459", ShortHandExpression = "BEZ30",
+            Style = SddFieldStyleEnum.ELEMENT)]
+        public string Bezeichnung3
+        {
+            get
+            {
+                return this.bezeichnung3Field;
+            }
+            set
+            {
+                if ((value != this.Bezeichnung3))
+                {
+                    this.bezeichnung3Field = value;
+                    this.NotifyPropertyChanged("Bezeichnung3");
+                }
+            }
+        }
+
+        [DataelementAttribute(459, "Torderel.Inst.Contract.V1_0")]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "459", Description = "Datenelement 459", ShortHandExpression = "BEZ30",
+            Style = SddFieldStyleEnum.ELEMENT)]
+        public string Bezeichnung4
+        {
+            get
+            {
+                return this.bezeichnung4Field;
+            }
+            set
+            {
+                if ((value != this.Bezeichnung4))
+                {
+                    this.bezeichnung4Field = value;
+                    this.NotifyPropertyChanged("Bezeichnung4");
+                }
+            }
+        }
+
+        public KrkDetail Details
+        {
+            get
+            {
+                return this.detailsField;
+            }
+            set
+            {
+                this.detailsField = value;
+                if (value != null)
+                {
+                    value.Parent = this;
+                }
+            }
+        }
+
+        [DataelementAttribute(2651, "Torderel.Inst.Contract.V1_0")]
+        [XmlAttribute()]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "2651", Description = "Datenelement 2651", ShortHandExpression = "KRANKENKASSENID",
+            Style = SddFieldStyleEnum.ATTRIBUTE)]
+        public string Nummer
+        {
+            get
+            {
+                return this.nummerField;
+            }
+            set
+            {
+                if ((value != this.Nummer))
+                {
+                    this.nummerField = value;
+                    this.NotifyPropertyChanged("Nummer");
+                }
+            }
+        }
+
+        [DataelementAttribute(2119, "Torderel.Inst.Contract.V1_0")]
+        [XmlAttribute()]
+        [TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [SddFieldInfo(DeId = "2119", Description = "Datenelement 2119", ShortHandExpression = "NATISO",
+            Style = SddFieldStyleEnum.ATTRIBUTE)]
+        public string Land
+        {
+            get
+            {
+                return this.landField;
+            }
+            set
+            {
+                if ((value != this.Land))
+                {
+                    this.landField = value;
+                    this.NotifyPropertyChanged("Land");
+                }
+            }
+        }
+
+        [XmlIgnore()]
+        [Browsable(false)]
+        public override IDataObject Parent
+        {
+            get
+            {
+                return base.Parent;
+            }
+            set
+            {
+                base.Parent = value;
+            }
+        }
+
+        public override void NotifyPropertyChanged(string info)
+        {
+            base.NotifyPropertyChanged(info);
+        }
+
+        private Dictionary<string, IList> collectionDictionary = new Dictionary<string, IList>();
+
+        public override IList GetCollection(string key)
+        {
+            return SddHelper.GetCollection(this, collectionDictionary, key);
+        }
+
+        public override void AddCollection(string key, IList collection)
+        {
+            if (!collectionDictionary.ContainsKey(key))
+            {
+                collectionDictionary.Add(key, collection);
+            }
+        }
+
+        public override object Clone()
+        {
+            if (_clone == null)
+            {
+                return SddHelper.Clone(this);
+            }
+            return _clone;
+        }
+
+        public override void BeginEdit()
+        {
+            if (_clone == null)
+            {
+                _clone = (Krankenkasse) this.Clone();
+            }
+        }
+
+        public override void EndEdit()
+        {
+            _clone = null;
+        }
+
+        public override void CancelEdit()
+        {
+            SddHelper.Copy(_clone, this);
+            _clone = null;
+        }
+
+        public Krankenkasse()
+        {
+        }
+    }
+}

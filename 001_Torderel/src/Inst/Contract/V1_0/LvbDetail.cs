@@ -1,0 +1,197 @@
+namespace Torderel.Inst.Contract.V1_0
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System.Runtime.InteropServices;
+    using System.CodeDom.Compiler;
+    using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+    using Torderel.Sdd.BusinessCore.Interfaces.TypeDescription;
+	using Torderel.Framework.Validation;
+	
+	[Torderel.Framework.Validation.ValidationKey("Torderel.Inst.Contract.LvbDetail")]
+	[ComVisible(false)]
+	[XmlSerializerAssembly]
+	[GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
+[Serializable()]
+	[DesignerCategoryAttribute("code")]
+
+	[XmlTypeAttribute(Namespace="http://xml.payroll.example/inst/v01", TypeName="Torderel.Inst.Contract.V1_0.LvbDetail")]
+	[TypeDescriptionProvider(typeof(SddHyperTypeDescriptionProvider))]
+	public partial class LvbDetail : INotifyPropertyChanged, IDataObject, ICloneable, IEditableObject
+	{
+		#region Fields
+		private BeitragKennungCollection beitragskennungenField;
+		private UmlageKennungCollection umlagekennungenField;
+		private ErstattungKennungCollection erstattungskennungenField;
+		private UmeArtCollection umeArtenField;
+		#endregion
+		#region Properties
+
+		
+		[XmlArrayItem("Beitragskennung", IsNullable=false)]
+		public BeitragKennungCollection Beitragskennungen
+		{
+			get
+			{
+				return this.beitragskennungenField;
+			}
+			set
+			{
+				this.beitragskennungenField = value;
+				
+				if (value != null)
+				{
+					value.Parent = this; 
+				}						  
+			}
+		}
+		
+		[XmlArrayItem("Umlagekennung", IsNullable=false)]
+		public UmlageKennungCollection Umlagekennungen
+		{
+			get
+			{
+				return this.umlagekennungenField;
+			}
+			set
+			{
+				this.umlagekennungenField = value;
+				
+				if (value != null)
+				{
+					value.Parent = this; 
+				}						  
+			}
+		}
+		
+		[XmlArrayItem("Erstattungskennung", IsNullable=false)]
+		public ErstattungKennungCollection Erstattungskennungen
+		{
+			get
+			{
+				return this.erstattungskennungenField;
+			}
+			set
+			{
+				this.erstattungskennungenField = value;
+				
+				if (value != null)
+				{
+					value.Parent = this; 
+				}						  
+			}
+		}
+		
+		[XmlArrayItem("UmeArt", IsNullable=false)]
+		public UmeArtCollection UmeArten
+		{
+			get
+			{
+				return this.umeArtenField;
+			}
+			set
+			{
+				this.umeArtenField = value;
+				
+				if (value != null)
+				{
+					value.Parent = this; 
+				}						  
+			}
+		}
+		#endregion
+
+		#region Implementation of IDataObject
+		
+		
+		private IDataObject _parent;
+
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public virtual IDataObject Parent
+		{
+			get
+			{
+				return this._parent;
+			}
+			set
+			{
+				this._parent = value;
+			}
+		}
+		#endregion
+
+		#region Implementation of INotifyPropertyChanged
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		public virtual void NotifyPropertyChanged(string info)
+		{
+			if (this.PropertyChanged != null)
+				this.PropertyChanged(this, new PropertyChangedEventArgs(info));
+		}
+		#endregion
+
+		#region Implementation of ICollectionDictionary
+		
+		
+		private Dictionary<string, IList> collectionDictionary = new Dictionary<string, IList>();
+
+
+		public virtual IList GetCollection(string key)
+		{
+			return SddHelper.GetCollection(this, collectionDictionary, key);
+		}
+
+		public virtual void AddCollection(string key, IList collection)
+		{
+			if (!collectionDictionary.ContainsKey(key))
+				collectionDictionary.Add(key, collection);
+		}
+		#endregion
+
+		#region Implementation of ICloneable
+		
+		public virtual object Clone()
+		{
+			if (null == _clone)
+			{
+				return SddHelper.Clone(this);
+			}
+			else
+			{
+				return _clone;
+			}
+		}
+		#endregion
+
+		#region Implementation of IEditableObject
+		
+		
+		private LvbDetail _clone = null;
+
+
+		public virtual void BeginEdit()
+		{
+			if (null == _clone)
+			{
+				_clone = (LvbDetail)this.Clone();
+			}
+		}
+
+		public virtual void EndEdit()
+		{
+			_clone = null;
+		}
+
+		public virtual void CancelEdit()
+		{
+			SddHelper.Copy(_clone, this);
+			_clone = null;
+		}
+		#endregion
+	}
+}

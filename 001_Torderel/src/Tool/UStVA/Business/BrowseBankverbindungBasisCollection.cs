@@ -1,0 +1,111 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Torderel.Tool.UStVA;
+using Torderel.Sdd.BusinessCore.Interfaces;
+using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+
+namespace Torderel.Tool.UStVa.Business
+{
+	# pragma warning disable 1591
+    
+    [GeneratedCode("XsdGenerator", "1.1.0.0")]
+    [XmlType(TypeName="Torderel.Tool.UStVa.Business.BrowseBankverbindungBasisCollection")]
+    public class BrowseBankverbindungBasisCollection : BindingList<BrowseBankverbindungBasis>, IDataObject
+	{
+		private IDataObject _parent;
+
+		public Type ElementType {
+			get { return typeof(BrowseBankverbindungBasis); }
+		}
+
+		public BrowseBankverbindungBasis this[int idx] {
+			get { return this.Items[idx]; }
+			set { 
+				this.Items[idx] = value; 
+				if(value != null) {
+					value.Parent = this;
+				}
+			}
+		}
+    
+		[XmlIgnore, Browsable(false)]
+		public virtual IDataObject Parent {
+			get {
+				return _parent;
+			}
+			set	{
+				_parent = value;
+				_parent.AddCollection(ElementType.ToString(), (IList)this);
+			}
+		}
+    
+		private Dictionary<string,IList> collectionDictionary = new Dictionary<string,IList>();
+		public virtual IList GetCollection(string key) {
+			return SddHelper.GetCollection(this, collectionDictionary, key);
+		}
+    
+		public virtual void AddCollection(string key, IList collection) {
+			if(!collectionDictionary.ContainsKey(key)) {
+				collectionDictionary.Add(key, collection);
+			}
+		}
+		#region GetBankverbindungVerwendungszweck
+		public BrowseBankverbindungBasis GetBankverbindungVerwendungszweck(byte BankverbindungVerwendungszweck)
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (BankverbindungVerwendungszweck == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetHauptbankverbindung
+		public BrowseBankverbindungBasis GetHauptbankverbindung()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (Byte.Parse("1") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetBankRechnungsschreibung
+		public BrowseBankverbindungBasis GetBankRechnungsschreibung()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (Byte.Parse("2") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+	}
+# pragma warning restore 1591
+}

@@ -1,0 +1,183 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Torderel.Tool.UStVA;
+using Torderel.Sdd.BusinessCore.Interfaces;
+using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
+
+namespace Torderel.Tool.UStVa.Business
+{
+	# pragma warning disable 1591
+    
+    [GeneratedCode("XsdGenerator", "1.1.0.0")]
+    [XmlType(TypeName="Torderel.Tool.UStVa.Business.BrowseKommunikationsverbindungBasisCollection")]
+    public class BrowseKommunikationsverbindungBasisCollection : BindingList<BrowseKommunikationsverbindungBasis>, IDataObject
+	{
+		private IDataObject _parent;
+
+		public Type ElementType {
+			get { return typeof(BrowseKommunikationsverbindungBasis); }
+		}
+
+		public BrowseKommunikationsverbindungBasis this[int idx] {
+			get { return this.Items[idx]; }
+			set { 
+				this.Items[idx] = value; 
+				if(value != null) {
+					value.Parent = this;
+				}
+			}
+		}
+    
+		[XmlIgnore, Browsable(false)]
+		public virtual IDataObject Parent {
+			get {
+				return _parent;
+			}
+			set	{
+				_parent = value;
+				_parent.AddCollection(ElementType.ToString(), (IList)this);
+			}
+		}
+    
+		private Dictionary<string,IList> collectionDictionary = new Dictionary<string,IList>();
+		public virtual IList GetCollection(string key) {
+			return SddHelper.GetCollection(this, collectionDictionary, key);
+		}
+    
+		public virtual void AddCollection(string key, IList collection) {
+			if(!collectionDictionary.ContainsKey(key)) {
+				collectionDictionary.Add(key, collection);
+			}
+		}
+		#region GetKommunikationsverbindungVerwendungszweck
+		public BrowseKommunikationsverbindungBasis GetKommunikationsverbindungVerwendungszweck(ushort KommunikationsverbindungVerwendungszweck)
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (KommunikationsverbindungVerwendungszweck == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetTelefon
+		public BrowseKommunikationsverbindungBasis GetTelefon()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("1") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetEMail
+		public BrowseKommunikationsverbindungBasis GetEMail()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("2") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetInternet
+		public BrowseKommunikationsverbindungBasis GetInternet()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("3") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetMobiltelefon
+		public BrowseKommunikationsverbindungBasis GetMobiltelefon()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("4") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetFax
+		public BrowseKommunikationsverbindungBasis GetFax()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("5") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+
+		#region GetGeschäftsleitungstelefon
+		public BrowseKommunikationsverbindungBasis GetGeschäftsleitungstelefon()
+		{
+			for (int i = 0; i < this.Count; i++)
+			{
+				if (this[i].Verwendungszwecke != null)
+				{
+					for (int j = 0; j < this[i].Verwendungszwecke.Count; j++)
+					{
+						if (ushort.Parse("6") == this[i].Verwendungszwecke[j].Art)
+							return this[i];
+					}
+				}
+			}
+			return null;
+		}
+		#endregion
+	}
+# pragma warning restore 1591
+}

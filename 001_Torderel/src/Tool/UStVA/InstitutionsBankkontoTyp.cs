@@ -1,0 +1,216 @@
+namespace Torderel.Tool.UStVA
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+#region Codegenerat 
+    [Torderel.Framework.Validation.ValidationKey("Torderel.Tool.InstitutionsBankkontoTyp")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XsdGenerator", "1.1.0.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.vendor.example/SDD/v01_2", TypeName="Torderel.Tool.UStVA.InstitutionsBankkontoTyp")]
+    [System.ComponentModel.TypeDescriptionProvider(typeof(Torderel.Sdd.BusinessCore.Interfaces.TypeDescription.SddHyperTypeDescriptionProvider))]
+    [System.Xml.Serialization.XmlSerializerAssembly]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class InstitutionsBankkontoTyp
+        : Torderel.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject,
+          System.ComponentModel.INotifyPropertyChanged, 
+          System.ICloneable,
+          System.ComponentModel.IEditableObject,
+          Torderel.Sdd.BusinessCore.Interfaces.DataObjects.IDeleteableObject
+    {
+
+        private string kontonummerField;
+        
+        private InstitutionsBankkontoTypBank bankField;
+        
+        private System.Guid idField;
+        
+        private ushort reihenfolgeField;
+        
+        private Torderel.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject _parent;
+        
+        private InstitutionsBankkontoTyp _clone;
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        [Torderel.Framework.Dataelements.DataelementAttribute(2125, "Torderel.Tool.UStVA")]
+        [System.ComponentModel.TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldInfoAttribute(Style=Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldStyleEnum.Element, ShortHandExpression="BKKTOINT", DeId="2125", Description="Datenelement 2125")]
+        public string Kontonummer
+        {
+            get
+            {
+                return this.kontonummerField;
+            }
+            set
+            {
+                if (value != Kontonummer)
+                {
+                    this.ManageObjectState(AktionArt.Aendern, false);
+                    this.kontonummerField = value;
+                    this.NotifyPropertyChanged("Kontonummer");
+                }
+            }
+        }
+        
+        public InstitutionsBankkontoTypBank Bank
+        {
+            get
+            {
+                return this.bankField;
+            }
+            set
+            {
+                this.bankField = value;
+                if (value != null)
+                {
+                    this.ManageObjectState(AktionArt.Aendern, false);
+                    value.Parent = this;
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public bool IDSpecified
+        {
+            get
+            {
+                return this.ID != System.Guid.Empty;
+            }
+            set
+            {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [Torderel.Framework.Dataelements.DataelementAttribute( 2358, "Torderel.Tool.UStVA")]
+        [Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldInfoAttribute(Style=Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldStyleEnum.Attribute, ShortHandExpression="GUID", DeId="2358", Description="Datenelement 2358")]
+        public System.Guid ID
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                if (value != ID)
+                {
+                    this.ManageObjectState(AktionArt.Aendern, false);
+                    this.idField = value;
+                    this.NotifyPropertyChanged("ID");
+                }
+                this.IDSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [Torderel.Framework.Dataelements.DataelementAttribute(935, "Torderel.Tool.UStVA")]
+        [System.ComponentModel.TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
+        [Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldInfoAttribute(Style=Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddFieldStyleEnum.Attribute, ShortHandExpression="ID4", DeId="935", Description="Datenelement 935")]
+        public ushort Reihenfolge
+        {
+            get
+            {
+                return this.reihenfolgeField;
+            }
+            set
+            {
+                if (value != Reihenfolge)
+                {
+                    this.ManageObjectState(AktionArt.Aendern, false);
+                    this.reihenfolgeField = value;
+                    this.NotifyPropertyChanged("Reihenfolge");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        [System.ComponentModel.Browsable(false)]
+        public virtual Torderel.Sdd.BusinessCore.Interfaces.DataObjects.IDataObject Parent
+        {
+            get
+            {
+                return this._parent;
+            }
+            set
+            {
+                this._parent = value;
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
+        
+        public virtual System.Collections.IList GetCollection(string key)
+        {
+            return SddHelper.GetCollection(this, collectionDictionary, key);
+        }
+        
+        public virtual void AddCollection(string key, System.Collections.IList collection)
+        {
+            if(!collectionDictionary.ContainsKey(key))
+            {
+                this.collectionDictionary.Add(key, collection);
+            }
+        }
+        
+        public virtual void NotifyPropertyChanged(string info)
+        {
+            if((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(info));
+            }
+        }
+
+        public virtual object Clone()
+        {
+            if (_clone == null)
+            {
+                return SddHelper.Clone(this);
+            }
+            return _clone;
+        }
+
+        public virtual void BeginEdit()
+        {
+            if(_clone == null)
+            {
+                _clone = (InstitutionsBankkontoTyp)Clone();
+            }
+        }
+
+        public virtual void EndEdit()
+        {
+            _clone = null;
+        }
+
+        public virtual void CancelEdit()
+        {
+            SddHelper.Copy(_clone, this);
+            _clone = null;
+            ManageObjectState(AktionArt.Aendern, true);
+        }
+        
+        public virtual void ManageObjectState(AktionArt typ, bool undo)
+        {
+            SddHelper.SetAction(typ, undo, this);
+        }
+
+        public virtual void Delete()
+        {
+
+            System.Collections.IList collection = GetCollection("Torderel.Tool.UStVA.InstitutionsBankkontoTyp");
+            if (collection != null)
+            {
+                collection.Remove(this);
+            }
+        }
+    }
+
+#endregion Codegenerat
+}

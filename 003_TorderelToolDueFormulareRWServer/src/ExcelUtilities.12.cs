@@ -1,0 +1,15 @@
+namespace Torderel.Tool.DueFormulareRW.Server.Business
+{
+    using Torderel.ConfigDB.Interfaces;
+    using Torderel.ConfigDB.Interfaces.Service;
+    using Torderel.Framework.Diagnostics;
+    using Torderel.IrwBasis.SystemComponents.ServiceProvider.Interface;
+    using Torderel.Tool.DueFormulareRW.Server.Config;
+
+    /// <summary>
+    /// Zusammelinstanz der Hilfsfunktionen für die Excel Interaktion
+    /// </summary>
+    internal sealed partial class ExcelUtilities
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Torderel.Tool.DueFormulareRW.Server.Interface
+{
+    public interface IEinstellungenObject
+    {
+        bool Eingabekontrolle { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace Torderel.Tool.DueFormulareRW.Server.Interface
+{
+    public interface IImportDataSetCreator
+    {
+        DataTable CreateImportDataSet(DataSet ds2, string zeitraum, IOrdnungsbegriff wjBeginn);
+    }
+}
