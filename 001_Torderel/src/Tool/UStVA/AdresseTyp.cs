@@ -54,7 +54,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Art)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.artField = value;
 					this.NotifyPropertyChanged("Art");
 				}
@@ -70,7 +70,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Item)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.itemField = value;
 					this.NotifyPropertyChanged("Item");
 				}
@@ -97,7 +97,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.PLZ)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.pLZField = value;
 					this.NotifyPropertyChanged("PLZ");
 				}
@@ -114,7 +114,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Ort)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.ortField = value;
 					this.NotifyPropertyChanged("Ort");
 				}
@@ -131,7 +131,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Land)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.landField = value;
 					this.NotifyPropertyChanged("Land");
 				}
@@ -157,7 +157,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.ID)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.idField = value;
 					this.NotifyPropertyChanged("ID");
 				}
@@ -175,7 +175,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.AenderungsTimestamp)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.aenderungsTimestampField = value;
 					this.NotifyPropertyChanged("AenderungsTimestamp");
 				}
@@ -203,7 +203,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Verwendungsanzahl)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.verwendungsanzahlField = value;
 					this.NotifyPropertyChanged("Verwendungsanzahl");
 				}
@@ -234,7 +234,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Postfach)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern,false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern,false);
 					this.Item = value;
 					this.ItemElementName = ItemChoiceType.Postfach;
 					this.NotifyPropertyChanged("Postfach");
@@ -255,7 +255,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Strasse)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.Item = value;
 					this.ItemElementName = ItemChoiceType.Strasse;
 					this.NotifyPropertyChanged("Strasse");
@@ -290,7 +290,7 @@ namespace Torderel.Tool.UStVA
 		/// <param name="key">The type of the collection</param>
 		/// <returns>the corresponding collection</returns>
 		public virtual System.Collections.IList GetCollection(string key) {
-			return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+			return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
 		}
 		
 		/// <param name="key">The type of the collection</param>
@@ -311,7 +311,7 @@ namespace Torderel.Tool.UStVA
 		/// <returns>copy of this object</returns>
 		public virtual object Clone() {
 			if ((this._clone == null)) {
-				return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+				return Torderel.Tool.UStVA.SddHelper.Clone(this);
 			}
 			return this._clone;
 		}
@@ -327,15 +327,15 @@ namespace Torderel.Tool.UStVA
 		}
 		
 		public virtual void CancelEdit() {
-			Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(_clone, this);
+			Torderel.Tool.UStVA.SddHelper.Copy(_clone, this);
 			_clone = null;
-			this.ManageObjectState(Torderel.Framework.BusinessParts.Interface.AktionArt.Aendern, true);
+			this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
 		}
 		
 		/// <param name="typ">action type</param>
 		/// <param name="undo">true if undo operation</param>
-		public virtual void ManageObjectState(Framework.BusinessParts.Interface.AktionArt typ, bool undo) {
-			Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+		public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+			Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
 		}
 		
 		public virtual void Delete() {

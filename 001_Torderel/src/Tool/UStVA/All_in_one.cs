@@ -49,7 +49,7 @@ namespace Torderel.Tool.UStVA {
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public virtual global::System.Collections.IList GetCollection(string key) {
-            return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return global::Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
 
         public virtual void AddCollection(string key, global::System.Collections.IList collection) {
@@ -68,7 +68,7 @@ namespace Torderel.Tool.UStVA {
 
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return global::Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -86,13 +86,13 @@ namespace Torderel.Tool.UStVA {
         }
 
         public virtual void CancelEdit() {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            global::Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, true);
+            this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo) {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(global::Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            global::Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace Torderel.Tool.UStVA {
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public virtual global::System.Collections.IList GetCollection(string key) {
-            return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return global::Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
 
         public virtual void AddCollection(string key, global::System.Collections.IList collection) {
@@ -332,7 +332,7 @@ namespace Torderel.Tool.UStVA {
 
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return global::Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -350,13 +350,13 @@ namespace Torderel.Tool.UStVA {
         }
 
         public virtual void CancelEdit() {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            global::Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, true);
+            this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo) {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(global::Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            global::Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
 
         /// <summary>
@@ -473,7 +473,7 @@ namespace Torderel.Tool.UStVA {
         }
 
         public virtual global::System.Collections.IList GetCollection(string key) {
-            return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return global::Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
 
         public virtual void AddCollection(string key, global::System.Collections.IList collection) {
@@ -488,8 +488,8 @@ namespace Torderel.Tool.UStVA {
             }
         }
 
-        public virtual void ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo) {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(global::Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            global::Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
     }
     
@@ -564,7 +564,7 @@ namespace Torderel.Tool.UStVA {
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
         public virtual global::System.Collections.IList GetCollection(string key) {
-            return global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return global::Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
 
         public virtual void AddCollection(string key, global::System.Collections.IList collection) {
@@ -579,8 +579,8 @@ namespace Torderel.Tool.UStVA {
             }
         }
 
-        public virtual void ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo) {
-            global::Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(global::Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            global::Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
     }
 }

@@ -238,14 +238,14 @@ public class AnschriftTypBeziehungsVerwendung : Torderel.Sdd.BusinessCore.Interf
     }
     public virtual void CancelEdit()
     {
-        Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(_clone, this);
+        Torderel.Tool.UStVA.SddHelper.Copy(_clone, this);
         _clone = null;
         ManageObjectState(AktionArt.Aendern, true);
         
     }
     public virtual void ManageObjectState(AktionArt typ, bool undo)
     {
-		Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+		Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
     }
     
     public virtual void Delete()

@@ -74,7 +74,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.Besitzdauer)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.besitzdauerField = value;
                     this.NotifyPropertyChanged("Besitzdauer");
                 }
@@ -91,7 +91,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.BeteiligungArt)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.beteiligungArtField = value;
                     this.NotifyPropertyChanged("BeteiligungArt");
                 }
@@ -108,7 +108,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.BeteiligungProzent)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.beteiligungProzentField = value;
                     this.NotifyPropertyChanged("BeteiligungProzent");
                 }
@@ -136,7 +136,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.BeteiligungBetrag)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.beteiligungBetragField = value;
                     this.NotifyPropertyChanged("BeteiligungBetrag");
                 }
@@ -164,7 +164,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.EingezahltesKapital)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.eingezahltesKapitalField = value;
                     this.NotifyPropertyChanged("EingezahltesKapital");
                 }
@@ -191,7 +191,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.IstGesetzlicherVertreter)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.istGesetzlicherVertreterField = value;
                     this.NotifyPropertyChanged("IstGesetzlicherVertreter");
                 }
@@ -208,7 +208,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.ProVertLiquidationserloes)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.proVertLiquidationserloesField = value;
                     this.NotifyPropertyChanged("ProVertLiquidationserloes");
                 }
@@ -236,7 +236,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.Zeichnernummer)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.zeichnernummerField = value;
                     this.NotifyPropertyChanged("Zeichnernummer");
                 }
@@ -250,7 +250,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.historieField = value;
                 if ((value != null)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -275,7 +275,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.ID)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }
@@ -309,7 +309,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.GesellschaftID)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gesellschaftIDField = value;
                     this.NotifyPropertyChanged("GesellschaftID");
                 }
@@ -334,7 +334,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.Reihenfolge)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.reihenfolgeField = value;
                     this.NotifyPropertyChanged("Reihenfolge");
                 }
@@ -351,7 +351,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.AenderungsTimestamp)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.aenderungsTimestampField = value;
                     this.NotifyPropertyChanged("AenderungsTimestamp");
                 }

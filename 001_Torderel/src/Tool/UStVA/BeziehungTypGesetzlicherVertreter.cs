@@ -34,7 +34,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.Item)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.itemField = value;
                     if (((value != null) && (typeof(BeziehungTypGesetzlicherVertreterVertreteneNatuerlichePerson) == value.GetType()))) {
                         ((BeziehungTypGesetzlicherVertreterVertreteneNatuerlichePerson)(value)).Parent = this;
@@ -66,7 +66,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.ID)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }
@@ -93,7 +93,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.Item = value;
                 if ((value != null)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -111,7 +111,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.Item = value;
                 if ((value != null)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }

@@ -46,7 +46,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
 	            if ((value != this.ID)) {
-                    this.ManageObjectState(global::Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(global::Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }

@@ -41,7 +41,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.ID)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.idField = value;
 					this.NotifyPropertyChanged("ID");
 				}
@@ -77,7 +77,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.VollmachtErteilenderID)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.vollmachtErteilenderIDField = value;
 					this.NotifyPropertyChanged("VollmachtErteilenderID");
 				}
@@ -167,7 +167,7 @@ namespace Torderel.Tool.UStVA
 		/// <param name="key">The type of the collection</param>
 		/// <returns>the corresponding collection</returns>
 		public virtual System.Collections.IList GetCollection(string key) {
-			return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+			return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
 		}
 		
 		/// <param name="key">The type of the collection</param>
@@ -187,8 +187,8 @@ namespace Torderel.Tool.UStVA
 		
 		/// <param name="typ">action type</param>
 		/// <param name="undo">true if undo operation</param>
-		public virtual void ManageObjectState(Framework.BusinessParts.Interface.AktionArt typ, bool undo) {
-			Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+		public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+			Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigVon != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -59,7 +59,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigBis != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -80,7 +80,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Wert))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -153,10 +153,10 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo)
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo)
         {
             SddHelper.SetAction(typ, undo, this);
         }
@@ -206,7 +206,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigVon != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -227,7 +227,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigBis != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -248,7 +248,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Wert))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -321,10 +321,10 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo)
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo)
         {
             SddHelper.SetAction(typ, undo, this);
         }
@@ -371,7 +371,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigVon != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -389,7 +389,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigBis != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -407,7 +407,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Wert))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -480,10 +480,10 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo)
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo)
         {
             SddHelper.SetAction(typ, undo, this);
         }
@@ -530,7 +530,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigVon != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -548,7 +548,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((this.GueltigBis != value))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -566,7 +566,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Wert))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -639,10 +639,10 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo)
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo)
         {
             SddHelper.SetAction(typ, undo, this);
         }

@@ -689,9 +689,7 @@ namespace Torderel.Tool.UStVA {
         }
         public virtual bool IsConsistent {
             get {
-                return SddHelper.Consistent(this, new string[] {
-                                "GueltigVon",
-                                "GueltigBis"});
+                return SddHelper.Consistent(this, "GueltigVon", "GueltigBis");
             }
         }
         [System.Xml.Serialization.XmlIgnore()]

@@ -41,7 +41,7 @@ namespace Torderel.Tool.UStVA
                 this.nachnameField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -60,7 +60,7 @@ namespace Torderel.Tool.UStVA
                 this.persoenlicheDatenFamilienstandField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -79,7 +79,7 @@ namespace Torderel.Tool.UStVA
                 this.persoenlicheDatenReligionField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -98,7 +98,7 @@ namespace Torderel.Tool.UStVA
                 this.persoenlicheDatenBerufField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -117,7 +117,7 @@ namespace Torderel.Tool.UStVA
                 this.persoenlicheDatenBundeslandField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -136,7 +136,7 @@ namespace Torderel.Tool.UStVA
                 this.kurznameField = value;
                 if (value != null)
                 {
-                    ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -159,7 +159,7 @@ namespace Torderel.Tool.UStVA
 
         public override System.Collections.IList GetCollection(string key)
         {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
 
         public override void AddCollection(string key, System.Collections.IList collection)
@@ -181,7 +181,7 @@ namespace Torderel.Tool.UStVA
 
         public override object Clone()
         {
-            return _clone == null ? Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this) : _clone;
+            return _clone == null ? Torderel.Tool.UStVA.SddHelper.Clone(this) : _clone;
         }
 
         public override void BeginEdit()
@@ -196,14 +196,14 @@ namespace Torderel.Tool.UStVA
 
         public override void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(_clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(_clone, this);
             _clone = null;
-            ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, true);
+            ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
-        public override void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo)
+        public override void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo)
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
 
         public override void Delete()

@@ -4,6 +4,7 @@ namespace Torderel.Tool.UStVA {
     using Torderel.Sdd.BusinessCore.Interfaces.DataObjects;
     using Torderel.Sdd.BusinessCore.Interfaces.TypeDescription;
     using Torderel.Framework.Validation;
+    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -30,7 +30,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.GueltigVon)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -47,7 +47,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.GueltigBis)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -63,7 +63,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -121,10 +121,10 @@ namespace Torderel.Tool.UStVA {
         public virtual void CancelEdit() {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt typ, bool undo) {
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
             SddHelper.SetAction(typ, undo, this);
         }
         

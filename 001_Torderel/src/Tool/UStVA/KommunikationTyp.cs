@@ -57,7 +57,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Medium)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.mediumField = value;
 					this.NotifyPropertyChanged("Medium");
 				}
@@ -74,7 +74,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Nummer)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.nummerField = value;
 					this.NotifyPropertyChanged("Nummer");
 				}
@@ -91,7 +91,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.NormierteNummer)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.normierteNummerField = value;
 					this.NotifyPropertyChanged("NormierteNummer");
 				}
@@ -108,7 +108,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Notiz)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.notizField = value;
 					this.NotifyPropertyChanged("Notiz");
 				}
@@ -125,7 +125,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.DatumVon)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.datumVonField = value;
 					this.NotifyPropertyChanged("DatumVon");
 				}
@@ -153,7 +153,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.DatumBis)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.datumBisField = value;
 					this.NotifyPropertyChanged("DatumBis");
 				}
@@ -190,7 +190,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.ID)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.idField = value;
 					this.NotifyPropertyChanged("ID");
 				}
@@ -208,7 +208,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.Reihenfolge)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.reihenfolgeField = value;
 					this.NotifyPropertyChanged("Reihenfolge");
 				}
@@ -225,7 +225,7 @@ namespace Torderel.Tool.UStVA
 			}
 			set {
 				if ((value != this.AenderungsTimestamp)) {
-					this.ManageObjectState(Framework.BusinessParts.Interface.AktionArt.Aendern, false);
+					this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
 					this.aenderungsTimestampField = value;
 					this.NotifyPropertyChanged("AenderungsTimestamp");
 				}
@@ -270,7 +270,7 @@ namespace Torderel.Tool.UStVA
 		/// <returns>copy of this object</returns>
 		public virtual object Clone() {
 			if ((this._clone == null)) {
-				return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+				return Torderel.Tool.UStVA.SddHelper.Clone(this);
 			}
 			return this._clone;
 		}
@@ -286,15 +286,15 @@ namespace Torderel.Tool.UStVA
 		}
 		
 		public virtual void CancelEdit() {
-			Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(_clone, this);
+			Torderel.Tool.UStVA.SddHelper.Copy(_clone, this);
 			_clone = null;
-			this.ManageObjectState(Torderel.Framework.BusinessParts.Interface.AktionArt.Aendern, true);
+			this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
 		}
 		
 		/// <param name="key">The type of the collection</param>
 		/// <returns>the corresponding collection</returns>
 		public virtual System.Collections.IList GetCollection(string key) {
-			return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+			return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
 		}
 		
 		/// <param name="key">The type of the collection</param>
@@ -314,8 +314,8 @@ namespace Torderel.Tool.UStVA
 		
 		/// <param name="typ">action type</param>
 		/// <param name="undo">true if undo operation</param>
-		public virtual void ManageObjectState(Framework.BusinessParts.Interface.AktionArt typ, bool undo) {
-			Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+		public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+			Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
 		}
 		
 		public virtual void Delete() {

@@ -56,7 +56,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.geburtField = value;
                 if ((null != value)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -73,7 +73,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Todestag)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.todestagField = value;
                     this.NotifyPropertyChanged("Todestag");
                 }
@@ -103,7 +103,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Geschlecht)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.geschlechtField = value;
                     this.NotifyPropertyChanged("Geschlecht");
                 }
@@ -121,7 +121,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Religion)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.religionField = value;
                     this.NotifyPropertyChanged("Religion");
                 }
@@ -139,7 +139,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Familienstand)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.familienstandField = value;
                     this.NotifyPropertyChanged("Familienstand");
                 }
@@ -157,7 +157,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Staatsangehoerigkeit)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.staatsangehoerigkeitField = value;
                     this.NotifyPropertyChanged("Staatsangehoerigkeit");
                 }
@@ -175,7 +175,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Bundesland)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.bundeslandField = value;
                     this.NotifyPropertyChanged("Bundesland");
                 }
@@ -193,7 +193,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Beruf)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.berufField = value;
                     this.NotifyPropertyChanged("Beruf");
                 }
@@ -211,7 +211,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Ausbildungsstand)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.ausbildungsstandField = value;
                     this.NotifyPropertyChanged("Ausbildungsstand");
                 }
@@ -241,7 +241,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != Identifikationsnummer)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.identifikationsnummerField = value;
                     this.NotifyPropertyChanged("Identifikationsnummer");
                 }
@@ -259,7 +259,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != ETIN)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.eTINField = value;
                     this.NotifyPropertyChanged("ETIN");
                 }
@@ -274,7 +274,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.rentenversicherungField = value;
                 if ((null != value)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -288,7 +288,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 this.legitimationField = value;
                 if ((null != value)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -321,7 +321,7 @@ namespace Torderel.Tool.UStVA {
             base.NotifyPropertyChanged(info);
         }
         
-        public override void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
+        public override void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
             // delegate method call
             SddHelper.SetAction(typ, undo, this);
         }

@@ -83,7 +83,7 @@ namespace Torderel.Tool.UStVA
         /// <param name="key">Key of collection</param>
         /// <returns>Collection to the key</returns>
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, collectionDictionary, key);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Torderel.Tool.UStVA
         /// <param name="typ">Aktion art</param>
         /// <param name="undo">Undo status</param>
         public virtual void ManageObjectState(AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         #endregion
     }

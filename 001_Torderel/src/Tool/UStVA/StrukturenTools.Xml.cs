@@ -405,7 +405,7 @@ namespace Torderel.Tool.UStVA {
         public override void CancelEdit() {
             SddHelper.Copy(_clone, this);
             _clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
 
         public override void ManageObjectState(AktionArt typ, bool undo) {

@@ -32,7 +32,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -48,7 +48,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -63,7 +63,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -84,7 +84,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -101,7 +101,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -119,13 +119,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {
@@ -167,7 +167,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -183,7 +183,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -198,7 +198,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -219,7 +219,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -236,7 +236,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -254,13 +254,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {
@@ -302,7 +302,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -318,7 +318,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -333,7 +333,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -354,7 +354,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -371,7 +371,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -389,13 +389,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {
@@ -437,7 +437,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -453,7 +453,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -468,7 +468,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -489,7 +489,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -506,7 +506,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -524,13 +524,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {
@@ -572,7 +572,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -588,7 +588,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -603,7 +603,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -624,7 +624,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -641,7 +641,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -659,13 +659,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {
@@ -707,7 +707,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigVonField.HasValue != value.HasValue) || 
                         (this.gueltigVonField.HasValue && value.HasValue) && (this.gueltigVonField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigVonField = value;
                     this.NotifyPropertyChanged("GueltigVon");
                 }
@@ -723,7 +723,7 @@ namespace Torderel.Tool.UStVA {
             set {
                 if ((this.gueltigBisField.HasValue != value.HasValue) || 
                         (this.gueltigBisField.HasValue && value.HasValue) && (this.gueltigBisField.GetValueOrDefault() != value.GetValueOrDefault())) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gueltigBisField = value;
                     this.NotifyPropertyChanged("GueltigBis");
                 }
@@ -738,7 +738,7 @@ namespace Torderel.Tool.UStVA {
             }
             set {
                 if ((value != this.Wert)) {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wertField = value;
                     this.NotifyPropertyChanged("Wert");
                 }
@@ -759,7 +759,7 @@ namespace Torderel.Tool.UStVA {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Tool.UStVA.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public virtual void AddCollection(string key, System.Collections.IList collection) {
@@ -776,7 +776,7 @@ namespace Torderel.Tool.UStVA {
         
         public virtual object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Tool.UStVA.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -794,13 +794,13 @@ namespace Torderel.Tool.UStVA {
         }
         
         public virtual void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Tool.UStVA.SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
-        public virtual void ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt typ, bool undo) {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.SetAction(typ, undo, this);
+        public virtual void ManageObjectState(Torderel.Tool.UStVA.AktionArt typ, bool undo) {
+            Torderel.Tool.UStVA.SddHelper.SetAction(typ, undo, this);
         }
         
         public virtual void Delete() {

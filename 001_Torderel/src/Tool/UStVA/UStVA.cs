@@ -61,7 +61,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Nummer))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.nummerField = value;
                     this.NotifyPropertyChanged("Nummer");
                 }
@@ -81,7 +81,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Bezeichnung))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.bezeichnungField = value;
                     this.NotifyPropertyChanged("Bezeichnung");
                 }
@@ -100,7 +100,7 @@ namespace Torderel.Tool.UStVA
                 this.niederlassungenField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -118,7 +118,7 @@ namespace Torderel.Tool.UStVA
                 this.sachgebieteField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -150,7 +150,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.ID))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }
@@ -172,7 +172,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Status))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.statusField = value;
                     this.NotifyPropertyChanged("Status");
                 }
@@ -193,7 +193,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.AenderungsTimestamp))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.aenderungsTimestampField = value;
                     this.NotifyPropertyChanged("AenderungsTimestamp");
                 }
@@ -240,7 +240,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.MandantIDderKanzlei))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.mandantIDderKanzleiField = value;
                     this.NotifyPropertyChanged("MandantIDderKanzlei");
                 }
@@ -314,7 +314,7 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
         public virtual void ManageObjectState(AktionArt typ, bool undo)
@@ -384,7 +384,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Nummer))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.nummerField = value;
                     this.NotifyPropertyChanged("Nummer");
                 }
@@ -405,7 +405,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Bezeichnung))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.bezeichnungField = value;
                     this.NotifyPropertyChanged("Bezeichnung");
                 }
@@ -425,7 +425,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Kurzbezeichnung))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.kurzbezeichnungField = value;
                     this.NotifyPropertyChanged("Kurzbezeichnung");
                 }
@@ -444,7 +444,7 @@ namespace Torderel.Tool.UStVA
                 this.zugeordneteMandantenField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -476,7 +476,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.ID))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }
@@ -498,7 +498,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Reihenfolge))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.reihenfolgeField = value;
                     this.NotifyPropertyChanged("Reihenfolge");
                 }
@@ -519,7 +519,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.Status))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.statusField = value;
                     this.NotifyPropertyChanged("Status");
                 }
@@ -540,7 +540,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.AenderungsTimestamp))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.aenderungsTimestampField = value;
                     this.NotifyPropertyChanged("AenderungsTimestamp");
                 }
@@ -587,7 +587,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.MandantIDderKanzlei))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.mandantIDderKanzleiField = value;
                     this.NotifyPropertyChanged("MandantIDderKanzlei");
                 }
@@ -661,7 +661,7 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
         public virtual void ManageObjectState(AktionArt typ, bool undo)
@@ -725,7 +725,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.ID))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.idField = value;
                     this.NotifyPropertyChanged("ID");
                 }
@@ -747,7 +747,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.AenderungsTimestamp))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.aenderungsTimestampField = value;
                     this.NotifyPropertyChanged("AenderungsTimestamp");
                 }
@@ -834,7 +834,7 @@ namespace Torderel.Tool.UStVA
         {
             SddHelper.Copy(this._clone, this);
             this._clone = null;
-            this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, true);
+            this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, true);
         }
         
         public virtual void ManageObjectState(AktionArt typ, bool undo)

@@ -66,7 +66,7 @@ namespace Torderel.Tool.UStVA
                 if (((value
                             != this.gruendungsdatumField)))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.gruendungsdatumField = value;
                     this.NotifyPropertyChanged("Gruendungsdatum");
                 }
@@ -102,7 +102,7 @@ namespace Torderel.Tool.UStVA
                 if (((value
                             != this.aufloesungdatumField)))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.aufloesungdatumField = value;
                     this.NotifyPropertyChanged("Aufloesungdatum");
                 }
@@ -137,7 +137,7 @@ namespace Torderel.Tool.UStVA
             {
                 if ((value != this.bundeslandField))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.bundeslandField = value;
                     this.NotifyPropertyChanged("Bundesland");
                 }
@@ -158,7 +158,7 @@ namespace Torderel.Tool.UStVA
             {
                 if (((value!=this.bundeslandMADField)))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.bundeslandMADField = value;
                     this.NotifyPropertyChanged("BundeslandMAD");
                 }
@@ -194,7 +194,7 @@ namespace Torderel.Tool.UStVA
                 if (((value
                             != this.wirtschaftsjahrField)))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     this.wirtschaftsjahrField = value;
                     this.NotifyPropertyChanged("Wirtschaftsjahr");
                 }
@@ -212,7 +212,7 @@ namespace Torderel.Tool.UStVA
                 this.firmensitzField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -229,7 +229,7 @@ namespace Torderel.Tool.UStVA
                 this.branchenField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -246,7 +246,7 @@ namespace Torderel.Tool.UStVA
                 this.branchen2008Field = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }
@@ -263,7 +263,7 @@ namespace Torderel.Tool.UStVA
                 this.registerField = value;
                 if ((value != null))
                 {
-                    this.ManageObjectState(Torderel.Sdd.BusinessCore.Interfaces.DataObjects.AktionArt.Aendern, false);
+                    this.ManageObjectState(Torderel.Tool.UStVA.AktionArt.Aendern, false);
                     value.Parent = this;
                 }
             }

@@ -172,7 +172,7 @@ namespace Torderel.Inst.Contract.V1_0 {
         
         private System.Collections.Generic.Dictionary<string, System.Collections.IList> collectionDictionary = new System.Collections.Generic.Dictionary<string, System.Collections.IList>();
         public override System.Collections.IList GetCollection(string key) {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, this.collectionDictionary, key);
+            return Torderel.Inst.Contract.V1_0.SddHelper.GetCollection(this, this.collectionDictionary, key);
         }
         
         public override void AddCollection(string key, System.Collections.IList collection) {
@@ -185,7 +185,7 @@ namespace Torderel.Inst.Contract.V1_0 {
         
         public override object Clone() {
             if ((this._clone == null)) {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
             else {
                 return this._clone;
@@ -203,7 +203,7 @@ namespace Torderel.Inst.Contract.V1_0 {
         }
         
         public override void CancelEdit() {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(this._clone, this);
             this._clone = null;
         }
     }

@@ -93,7 +93,7 @@ namespace Torderel.Inst.Contract.V1_0
         {
             if (this._clone == null)
             {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
 
             return this._clone;
@@ -120,7 +120,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// </summary>
         public virtual void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(this._clone, this);
             this._clone = null;
         }
     }
@@ -242,7 +242,7 @@ namespace Torderel.Inst.Contract.V1_0
         {
             if (this._clone == null)
             {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
 
             return this._clone;
@@ -269,7 +269,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// </summary>
         public virtual void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(this._clone, this);
             this._clone = null;
         }
     }
@@ -684,7 +684,7 @@ namespace Torderel.Inst.Contract.V1_0
         {
             if (this._clone == null)
             {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
 
             return this._clone;
@@ -711,7 +711,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// </summary>
         public virtual void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(this._clone, this);
             this._clone = null;
         }
     }
@@ -1002,7 +1002,7 @@ namespace Torderel.Inst.Contract.V1_0
         {
             if (this._clone == null)
             {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
 
             return this._clone;
@@ -1029,7 +1029,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// </summary>
         public virtual void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(this._clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(this._clone, this);
             this._clone = null;
         }
     }

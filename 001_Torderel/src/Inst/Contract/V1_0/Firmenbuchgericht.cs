@@ -216,7 +216,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// <returns></returns>
         public override System.Collections.IList GetCollection(string key)
         {
-            return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.GetCollection(this, collectionDictionary, key);
+            return Torderel.Inst.Contract.V1_0.SddHelper.GetCollection(this, collectionDictionary, key);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace Torderel.Inst.Contract.V1_0
             }
             else
             {
-                return Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Clone(this);
+                return Torderel.Inst.Contract.V1_0.SddHelper.Clone(this);
             }
         }
 
@@ -297,7 +297,7 @@ namespace Torderel.Inst.Contract.V1_0
         /// </summary>
         public override void CancelEdit()
         {
-            Torderel.Sdd.BusinessCore.Interfaces.DataObjects.SddHelper.Copy(_clone, this);
+            Torderel.Inst.Contract.V1_0.SddHelper.Copy(_clone, this);
             _clone = null;
         }
 

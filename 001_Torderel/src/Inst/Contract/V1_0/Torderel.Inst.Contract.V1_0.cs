@@ -22,7 +22,7 @@ namespace Torderel.Inst.Contract.V1_0
     [ValidationKey("Torderel.Inst.Contract.Staatsanwaltschaft")]
 	[XmlSerializerAssembly]
     [XmlType(TypeName = "Torderel.Inst.Contract.V1_0.Staatsanwaltschaft", Namespace="http://xml.torderel.de/inst/v01")]
-    public class Staatsanwaltschaft: Torderel.Sdd.BusinessCore.Interfaces.DataObjects.Institution, INotifyPropertyChanged, ICloneable, IEditableObject
+    public class Staatsanwaltschaft: Institution, INotifyPropertyChanged, ICloneable, IEditableObject
     {
 
         #region Private fields
@@ -286,7 +286,7 @@ namespace Torderel.Inst.Contract.V1_0
     [ValidationKey("Torderel.Inst.Contract.Oberfinanzdirektion")]
 	[XmlSerializerAssembly]
     [XmlType(TypeName = "Torderel.Inst.Contract.V1_0.Oberfinanzdirektion", Namespace="http://xml.torderel.de/inst/v01")]
-    public class Oberfinanzdirektion: Torderel.Sdd.BusinessCore.Interfaces.DataObjects.Institution, INotifyPropertyChanged, ICloneable, IEditableObject
+    public class Oberfinanzdirektion: Institution, INotifyPropertyChanged, ICloneable, IEditableObject
     {
 
         #region Private fields
@@ -550,7 +550,7 @@ namespace Torderel.Inst.Contract.V1_0
     [ValidationKey("Torderel.Inst.Contract.Landesverband")]
 	[XmlSerializerAssembly]
     [XmlType(TypeName = "Torderel.Inst.Contract.V1_0.Landesverband", Namespace="http://xml.torderel.de/inst/v01")]
-    public class Landesverband: Torderel.Sdd.BusinessCore.Interfaces.DataObjects.Institution, INotifyPropertyChanged, ICloneable, IEditableObject
+    public class Landesverband: Institution, INotifyPropertyChanged, ICloneable, IEditableObject
     {
 
         #region Private fields
