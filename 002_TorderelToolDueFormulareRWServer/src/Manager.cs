@@ -53,7 +53,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             bool success = StartShellApplicationService();
             // The workbook reference passed in by COM is released after the run; Wb still holds
             // the released object until the next call overwrites it.
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
             return !success;
         }
 
@@ -63,7 +63,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.Pdf;
             Wb = wb;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         [UsedImplicitly]
@@ -217,7 +217,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             Wb = wb;
             SelectedUstVa = selectedUStVa;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         [UsedImplicitly]
@@ -292,7 +292,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             Wb = wb;
             _withTelemodul = withTelemodul;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         internal bool WithTelemodul => _withTelemodul;
@@ -351,7 +351,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.Print;
             Wb = wb;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         [UsedImplicitly]
@@ -360,7 +360,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.RzKommunikation;
             Wb = wb;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         [UsedImplicitly]
@@ -369,7 +369,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.ZMRzKommunikation;
             Wb = wb;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
 
         [UsedImplicitly]
@@ -382,7 +382,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             this.Wb = wb;
             this.StartShellApplicationService();
 
-            Marshal.ReleaseComObject(wb);
+            ReleaseWorkbook(wb);
         }
         public string ShowBrowseForFolderDialog(int hwnd, string title, string initialPath)
         {
@@ -415,6 +415,18 @@ namespace Torderel.Tool.DueFormulareRW.Server
             {
                 Tracer.Error("Torderel.Tool.UstVAAusgabe", e);
                 return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Releases the workbook reference only when it is a COM object; a managed workbook has
+        /// nothing to release.
+        /// </summary>
+        private static void ReleaseWorkbook(object wb)
+        {
+            if (Marshal.IsComObject(wb))
+            {
+                Marshal.ReleaseComObject(wb);
             }
         }
 
@@ -499,6 +511,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
                 app.WithTelemodul = WithTelemodul;
                 app.Parameters = parameters;
                 app.Run();
+                Error = app.Error;
             }
             catch (ApplicationAccessDeniedException)
             {
@@ -512,7 +525,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.BeraterAdressdaten;
             Wb = workbook;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(workbook);
+            ReleaseWorkbook(workbook);
         }
 
         public void Export(object workbook)
@@ -520,7 +533,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
             NextAktion = Aktion.Export;
             Wb = workbook;
             StartShellApplicationService();
-            Marshal.ReleaseComObject(workbook);
+            ReleaseWorkbook(workbook);
         }
     }
 }

@@ -41,6 +41,8 @@ namespace Torderel.Tool.DueFormulareRW.Server
 
         public bool WithTelemodul { get; set; }
 
+        public string Error { get; private set; }
+
         #region ExcelImpl
 
         public string PathReturned { get; private set; }
@@ -146,6 +148,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
                             Tracer.Information("Torderel.Tool.UstVAAusgabe", "Unbekannte Aktion");
                             break;
                     }
+                    Error = telemodulService.Error;
 
                     // Skipped when an exception is thrown above, so the dependency stays
                     // registered in that case.

@@ -115,7 +115,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             set
             {
                 // Setting Typ also sets Formular: empty or blank gives None, "V" in any case gives
-                // UStVA, and every other value gives UStCoAnm.
+                // UStVa, and every other value gives USt11.
                 typ = value;
 
                 //Ableitungen
@@ -127,11 +127,11 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 {
                     if (typ.Equals("V", StringComparison.OrdinalIgnoreCase))
                     {
-                        this.Formular = FormularTyp.UStVA;
+                        this.Formular = FormularTyp.UStVa;
                     }
                     else
                     {
-                        this.Formular = FormularTyp.UStCoAnm;
+                        this.Formular = FormularTyp.USt11;
                     }
                 }
             }

@@ -311,7 +311,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             var sheetAttributes = propertyInfo.GetCustomAttributes(typeof(ExcelSheetAttribute), true);
             if (sheetAttributes.Length == 1)
             {
-                sheet = ((ExcelSheetAttribute)sheetAttributes[0]).Sheet;
+                sheet = ((ExcelSheetAttribute)sheetAttributes[0]).SheetName;
             }
 
             var rangeAttributes = propertyInfo.GetCustomAttributes(typeof(ExcelRangeAttribute), true);
@@ -331,7 +331,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
         public int SetWirtschaftsjahr(IDueEnvironment dueEnvironment, WorkItem workItem)
         {
             KeyValuePair<string, string> zeitraum;
-            if (dueEnvironment.Formular == FormularTyp.UStCoAnm)
+            if (dueEnvironment.Formular == FormularTyp.USt11)
             {
                 // For the annual form the period is December of the year before; Jahr 2024 gives
                 // "01.12.2023".
@@ -348,7 +348,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             {
                 var rwTimeStamp = workItem.Services.Get<IRwTimeStamp>(true);
                 IOrdnungsbegriff ordnungsbegriff = rwTimeStamp.MakeOrd(dueEnvironment.Berater, dueEnvironment.Mandant);
-                jahresbeginn = rwTimeStamp.GetWjBeginn(ordnungsbegriff, zeitraum, (dueEnvironment.Formular == FormularTyp.UStCoAnm));
+                jahresbeginn = rwTimeStamp.GetWjBeginn(ordnungsbegriff, zeitraum, (dueEnvironment.Formular == FormularTyp.USt11));
             }
             catch (System.IO.FileNotFoundException)
             {

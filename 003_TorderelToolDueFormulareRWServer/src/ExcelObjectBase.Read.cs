@@ -5,7 +5,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
     using Torderel.ConfigDB.Interfaces.Service;
     using Torderel.Framework.Diagnostics;
     using Torderel.IrwBasis.SystemComponents.ServiceProvider.Interface;
-    using Torderel.Tool.DueFormulareRW.Server.Config;
     using Torderel.Tool.DueFormulareRW.Server.Interface;
 
     /// <summary>

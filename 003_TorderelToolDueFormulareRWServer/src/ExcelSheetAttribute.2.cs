@@ -6,7 +6,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
     /// <summary>
     /// Attribute zur eindeutigen Kennzeichnung von Excel Objektnamen in den zugehörigen Excel Sheets
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property)]
     public sealed class ExcelSheetAttribute : Attribute
     {
         /// <summary>

@@ -4,7 +4,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
     using Torderel.ConfigDB.Interfaces.Service;
     using Torderel.Framework.Diagnostics;
     using Torderel.IrwBasis.SystemComponents.ServiceProvider.Interface;
-    using Torderel.Tool.DueFormulareRW.Server.Config;
 
     /// <summary>
     /// Zusammelinstanz der Hilfsfunktionen für die Excel Interaktion

@@ -15,9 +15,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
     {
         #region Public methods
 
-        public object RunMacro(string macro)
+        public object RunMacro(string macro, params object[] args)
         {
-            return RunMacro(new object[] { macro });
+            return RunMacro(new object[] { macro }.Concat(args).ToArray());
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             SetForegroundWindow(new IntPtr(hwnd));
         }
 
-        internal object GetNamedRange(string rangeName, object ws)
+        internal object GetNamedRange(string rangeName, object ws = null)
         {
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this, ws, rangeName))
             {
@@ -94,7 +94,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             return sheet.Cells(row, column);
         }
 
-        private object GetWorksheet(string sheetName)
+        private dynamic GetWorksheet(string sheetName)
         {
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this, sheetName))
             {

@@ -10,7 +10,6 @@ using Torderel.Framework.Messages;
 using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.ServiceModel;
-using Torderel.Tool.DueFormulareRW.Server.ClientInterfaces.Exceptions;
 
 namespace Torderel.Tool.DueFormulareRW.Server.Business
 {

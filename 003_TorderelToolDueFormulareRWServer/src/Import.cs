@@ -124,14 +124,14 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             // The lock query takes the first and last day of the period. A null result leaves the
             // table out, and the creators then skip the matching row.
             var unlockedStacksExlists = rwService.GetData(ord.Berater, ord.Mandant, ord.WjBeginn, ord.Datenpfad,
-                 string.Format(Irw.CommandAccountLock_UnlockedStacksExist, GetZeitraumBeginn(zeitraum), GetZeitraumEnde(zeitraum)));
+                 string.Format(Properties.Irw.CommandAccountLock_UnlockedStacksExist, GetZeitraumBeginn(zeitraum), GetZeitraumEnde(zeitraum)));
             if (unlockedStacksExlists != null)
             {
                 unlockedStacksExlists.TableName = "UnlockedStacksExist";
                 ds.Tables.Add(unlockedStacksExlists);
             }
             var unlockedByNuko = rwService.GetData(ord.Berater, ord.Mandant, ord.WjBeginn, ord.Datenpfad,
-                Irw.CommandIsDataSendingUnlockedbyNuko);
+                Properties.Irw.CommandIsDataSendingUnlockedbyNuko);
             if (unlockedByNuko != null)
             {
                 unlockedByNuko.TableName = "UnlockedByNuko";

@@ -136,12 +136,12 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
 						return;
 					}
 
-					this.Controller.Modus = ImportModus.FromRW;
+					this.Controller.Modus = ImportModus.IrwImport;
 				}
 				else if (this.rbAscii.Checked)
 				{
 					this.Controller.Filename = this.txtFolderAscii.Text;
-					this.Controller.Modus = ImportModus.FromASCII;
+					this.Controller.Modus = ImportModus.AsciiImport;
 				}
 
 				this.DialogResult = DialogResult.OK;

@@ -167,7 +167,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
             var modus = ((ImportModus) State["Modus"]);
             switch (modus)
             {
-                case ImportModus.Daten:
+                case ImportModus.IrwImport:
                 {
                     // Data import runs only when a Ordnungsbegriff was chosen; otherwise nothing
                     // happens.
@@ -177,7 +177,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                     }
                     break;
                 }
-                case ImportModus.Ascii:
+                case ImportModus.AsciiImport:
                 {
                     // Datei einlesen
                     DoAsciiImport(State["Filename"].ToString());

@@ -45,6 +45,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
         /// </summary>
         /// <value>The berichtigung.</value>
         bool Berichtigung { get; }
+        void Run();
     }
 
     interface IPdfPrintWorkItem

@@ -196,7 +196,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 			{
 				try
 				{
-					if ( DueEnvironment.Formular == FormularTyp.USt111 )
+					if ( DueEnvironment.Formular == FormularTyp.USt11 )
 					{
 						Leistungsuebersicht.UpdateUSt111(Zeitraum, "RZ");
 					}

@@ -363,9 +363,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 		private void SetWirtschaftsjahr()
 		{
 			KeyValuePair<string, string> zeitraum;
-			if (dueEnvironment.Formular == FormularTyp.LSt)
+			if (dueEnvironment.Formular == FormularTyp.USt11)
 			{
-				// For LSt the period is set to December of the year before, e.g. Jahr 2024 gives
+				// For USt11 the period is set to December of the year before, e.g. Jahr 2024 gives
 				// "01.12.2023".
 				var vjahr = dueEnvironment.Jahr - 1;
 				zeitraum = new KeyValuePair<string, string>("Jahr", "01.12." + vjahr);
@@ -379,7 +379,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 			{
 				// Wirtschaftsjahr ermitteln
 				var ord = rwtimestamp.MakeOrd(dueEnvironment.Berater, dueEnvironment.Mandant);
-				Wirtschatsjahr = rwtimestamp.GetWjBeginn(ord, zeitraum, dueEnvironment.Formular == FormularTyp.LSt);
+				Wirtschatsjahr = rwtimestamp.GetWjBeginn(ord, zeitraum, dueEnvironment.Formular == FormularTyp.USt11);
 			}
 			catch (FileNotFoundException)
 			{
@@ -512,7 +512,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 					// The trace codes are packed as digits: e.g. timestamp files installed and no
 					// RZ client give 100+10+2 = 112, and company business gives 2*10+2 = 22.
-					using (var scope = new TraceScope(OpCodes.DueRWCommonServer.DataTransfer, dueEnvironment.Formular.ToString(), 
+					using (var scope = new TraceScope(DueRWCommonServer.DataTransfer, dueEnvironment.Formular.ToString(), 
 						(100 + ((rwtimestamp.IsInstalled) ? 10 : 20) + ((dueEnvironment.RZKomInstalled) ? 1 : 2)),
 						(((istaking * 10) + 2)),
 						(dueEnvironment.AnzahlKonsolidierung > 0) ? 1 : 0,
@@ -585,7 +585,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				// batch mode.
 				Regelterminnutzung = State != null ? (char)State["Regelterminnutzung"] : 'N';
 
-				using (var scope = new TraceScope(OpCodes.DueRWCommonServer.TransferProcedure, Regelterminnutzung == 'S' ? "Sofortübermittlung" : "Sammelverfahren"))
+				using (var scope = new TraceScope(DueRWCommonServer.TransferProcedure, Regelterminnutzung == 'S' ? "Sofortübermittlung" : "Sammelverfahren"))
 				{
 					// GetContent returns null when the tax number check fails; SendWorkItem then
 					// sets RetVal to false and sends nothing.

@@ -63,7 +63,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 			// Prüfen, ob der Drucker auf SkyPDF Pro eingestellt ist
 			if (
-				dueEnvironment.BuildVersion == 2 && dueEnvironment.Formular == FormularTyp.Ustva
+				dueEnvironment.BuildVersion == 2 && dueEnvironment.Formular == FormularTyp.UStVa
 				&& !excelBusinessLayer.CheckPrinter())
 			{
 				var messageObject = MessageManager.CreateMessageObject("TBX17465");

@@ -241,7 +241,7 @@ namespace Torderel.Tool.UStVa.Workflow
             message.Title = "DÜ Formulare Rechnungswesen";
             message.Text = meldung;
             message.Severity = MessageSeverities.Error;
-            messageManager.ShowMessage(message);
+            messageManager.Show(message);
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Torderel.Tool.UStVa.Workflow
             if(Selected.Formular != (int)USTVERANKOENDUNG.ZUSAMMENFASSENDE_MELDUNG)
             {
                 ListMasterData.Add(new KeyValuePair<string, string>(Selected.SelectedZeitraum.NamedRangeExcel, "X"));
-                Diagnostics.Tracer.Information("Torderel.Tool.UStVa.Presentation", "Setze X {0}", new object [] { Selected.SelectedZeitraum.NamedRangeExcel});
+                Torderel.Framework.Diagnostics.Tracer.Information("Torderel.Tool.UStVa.Presentation", "Setze X {0}", new object [] { Selected.SelectedZeitraum.NamedRangeExcel});
 
             }
 

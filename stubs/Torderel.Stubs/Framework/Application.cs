@@ -80,6 +80,7 @@ namespace Torderel.Framework.ApplicationModel
         public void Run()
         {
             Init();
+            NukoPrincipal.LogOn();
             if (!AccessAllowed()) throw new ApplicationAccessDeniedException();
             try
             {
@@ -162,20 +163,6 @@ namespace Torderel.Framework.PresentationModel
 
         public WorkItemModel.StateCollection State => WorkItem.State;
     }
-
-    /// <summary>Shows an exception to the user and traces it.</summary>
-    public static class ExceptionInfo
-    {
-        public static void ShowException(string caption, Exception ex)
-        {
-            Tracer.Error(caption, ex);
-            MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        public static void ShowException(WorkItem workItem, Exception ex) => ShowException("Fehler", ex);
-
-        public static void ShowException(WorkItem workItem, string caption, Exception ex) => ShowException(caption, ex);
-    }
 }
 
 namespace Torderel.Framework.PresentationModel.Workspaces
@@ -244,10 +231,11 @@ namespace Torderel.Framework.PresentationModel.Workspaces
             control.Show();
         }
 
+        /// <summary>Closes the window once the current message is done, so a modal dialog that asked for it ends first.</summary>
         internal void CloseShell()
         {
             CloseRequested = true;
-            if (IsHandleCreated) Close();
+            if (IsHandleCreated) BeginInvoke(new Action(Close));
         }
 
         /// <summary>One menu per action group ("File", "Others", "Help"); the captions come from the configuration.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for the maker's installation database (Torderel.ConfigDB) and environment manager
-// (Torderel.Framework.Environment): components and packages read from configdb.xml in the program
+// (Torderel.Framework.Environment): components and packages read from data/configdb.xml in the program
 // folder (paths relative to it), per-user sections kept in Torderel/configdb-user.xml of the user's data folder.
 using System;
 using System.Collections.Generic;
@@ -24,6 +24,7 @@ namespace Torderel.ConfigDB
         IConfigComponent GetComponent(string id);
         IConfigPackage GetPackage(string id);
         IConfigDirectory GetAvailableDirectory(Guid id);
+        IConfigDirectory GetAvailableDirectory(string id);
     }
 
     public interface IConfigPackage
@@ -77,7 +78,7 @@ namespace Torderel.ConfigDB
     {
         internal static string ProgramFolder => Path.GetDirectoryName(typeof(Database).Assembly.Location);
         internal static string UserFolder => Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), "Torderel");
-        private static XElement Data => XDocument.Load(Path.Combine(ProgramFolder, "configdb.xml")).Root;
+        private static XElement Data => XDocument.Load(Path.Combine(ProgramFolder, "data", "configdb.xml")).Root;
 
         public IConfigComponent GetComponent(string id) => Component.Find(id);
 
@@ -86,6 +87,8 @@ namespace Torderel.ConfigDB
                 .Select(c => (IConfigComponent)Component.Find((string)c.Attribute("ref"))).ToList());
 
         /// <summary>A data folder of the accounting data ("Datenpfad"): its path is read from the file's datapath entries.</summary>
+        public IConfigDirectory GetAvailableDirectory(string id) => GetAvailableDirectory(new Guid(id));
+
         public IConfigDirectory GetAvailableDirectory(Guid id) =>
             Data.Elements("datapath").Where(d => (Guid)d.Attribute("guid") == id)
                 .Select(d => new Directory(Path.GetFullPath(Path.Combine(ProgramFolder, (string)d.Attribute("path"))))).FirstOrDefault();

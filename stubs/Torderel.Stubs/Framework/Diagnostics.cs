@@ -91,6 +91,37 @@ namespace Torderel.Framework.Diagnostics
     }
 }
 
+namespace Torderel.Framework.Diagnostics
+{
+    /// <summary>Shows an exception to the user and traces it.</summary>
+    public static class ExceptionInfo
+    {
+        public static void ShowException(string caption, Exception ex)
+        {
+            Tracer.Error(caption, ex);
+            System.Windows.Forms.MessageBox.Show(ex.Message, caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+        }
+
+        public static void ShowException(WorkItemModel.WorkItem workItem, Exception ex) => ShowException("Fehler", ex);
+
+        public static void ShowException(WorkItemModel.WorkItem workItem, string caption, Exception ex) => ShowException(caption, ex);
+    }
+
+    /// <summary>Argument checks.</summary>
+    public static class Guard
+    {
+        public static void ArgumentNotNull(object value, string name)
+        {
+            if (value == null) throw new ArgumentNullException(name);
+        }
+
+        public static void MemberNotNull(object value, string name)
+        {
+            if (value == null) throw new InvalidOperationException(name + " ist nicht gesetzt.");
+        }
+    }
+}
+
 namespace Torderel.Framework.Diagnostics.RealTimeTracing
 {
     public enum OPDomain { Rechnungswesen = 4 }
@@ -126,4 +157,10 @@ namespace Torderel.Framework.Diagnostics.RealTimeTracing
 
         public void Dispose() => Tracer.Information("TraceScope", (done ? "Done " : "Abort ") + text);
     }
+}
+
+namespace Torderel.Framework.PlugInModel.Helpers
+{
+    /// <summary>The namespace is only imported by the data contracts.</summary>
+    internal static class NamespacePlaceholder { }
 }

@@ -35,7 +35,7 @@ namespace Torderel.Framework.Messages
         string Text { get; set; }
         string Severity { get; set; }
         bool CanBeTurnedOff { get; set; }
-        MessageAnswer DefaultAnswer { get; set; }
+        string DefaultAnswer { get; set; }
         MessageAnswerSet Answers { get; }
         void SetAnswers(MessageAnswerSet answers);
         void SetTextParams(params object[] values);
@@ -94,7 +94,7 @@ namespace Torderel.Framework.Messages
             public string Text { get; set; }
             public string Severity { get; set; } = MessageSeverities.Information;
             public bool CanBeTurnedOff { get; set; }
-            public MessageAnswer DefaultAnswer { get; set; }
+            public string DefaultAnswer { get; set; }
             public MessageAnswerSet Answers { get; private set; }
             public void SetAnswers(MessageAnswerSet answers) => Answers = answers;
             public void SetTextParams(params object[] values) => Text = string.Format(Text ?? "", values);

@@ -228,7 +228,7 @@ namespace Torderel.Framework.WorkItemModel
     }
 
     /// <summary>Scans the program's assemblies for [Service] and [WorkItem] classes.</summary>
-    public static class Registry
+    internal static class Registry
     {
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<WorkItem, Dictionary<Type, object>> local =
             new System.Runtime.CompilerServices.ConditionalWeakTable<WorkItem, Dictionary<Type, object>>();

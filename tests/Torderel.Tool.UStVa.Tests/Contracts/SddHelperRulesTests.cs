@@ -7,6 +7,8 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
+    using SDD = Torderel.Tool.UStVA.SDD;
+
     /// <summary>The SddHelper rules that reading and editing master data rest on.</summary>
     public class SddHelperRulesTests
     {

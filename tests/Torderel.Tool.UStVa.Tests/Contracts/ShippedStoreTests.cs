@@ -9,6 +9,8 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
+    using SDD = Torderel.Tool.UStVA.SDD;
+
     public class ShippedStoreTests
     {
         private static T Load<T>(string file)

@@ -1,45 +1,36 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
+using Torderel.Tool.UStVa.Presentation;
 using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
+    [Collection("Launcher")]
     public class LauncherStartTests
     {
-        /// <summary>Program.Main runs the shell application; its window opens and closing it ends Main.</summary>
+        private static void Main(params string[] args) =>
+            typeof(MainView).Assembly.GetType("Torderel.Tool.UStVa.Launcher.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { args });
+
+        /// <summary>L1: Program.Main opens the shell window with its menu and the main view in it.</summary>
         [Fact]
-        public void MainOpensTheShellWindowAndEndsWhenItCloses()
+        public void StartShowsTheMainViewInTheShell()
         {
-            var main = Type.GetType("Torderel.Tool.UStVa.Launcher.Program, Torderel.Tool.UStVa.Launcher", true)
-                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
             Form shell = null;
-            Exception failure = null;
-            var thread = new Thread(() =>
-            {
-                try
-                {
-                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
-                    timer.Tick += (s, e) =>
-                    {
-                        shell = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
-                        if (shell == null) return;
-                        timer.Stop();
-                        shell.Close();
-                    };
-                    timer.Start();
-                    main.Invoke(null, new object[] { new string[0] });
-                }
-                catch (Exception ex) { failure = ex; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the launcher did not end after its window was closed");
-            Assert.Null(failure);
-            Assert.NotNull(shell);
-            Assert.Equal("DÜ Formulare Rechnungswesen", shell.Text);
+            Ui.Run(() => Main(), ("DÜ Formulare Rechnungswesen", f => { shell = f; Assert.Single(Ui.All(f).OfType<MainView>()); f.Close(); }));
+            Assert.NotNull(shell.MainMenuStrip);
+        }
+
+        /// <summary>L7: File.Exit closes the shell and ends the program.</summary>
+        [Fact]
+        public void FileExitEndsTheProgram()
+        {
+            var exited = false;
+            Ui.Run(() => { Main(); exited = true; }, ("DÜ Formulare Rechnungswesen", f =>
+                f.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == "File.Exit").PerformClick()));
+            Assert.True(exited);
         }
     }
 }

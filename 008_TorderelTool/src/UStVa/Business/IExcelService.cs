@@ -16,36 +16,33 @@ namespace Torderel.Tool.UStVa.Business
 
 
     /// <summary>
-    /// Result of opening the spreadsheet; COM_ names carry the COM HRESULT that failed.
+    /// Result of opening the spreadsheet; Ok (0) is success, every other member names the message shown for it.
     /// </summary>
     public enum ExcelResult
     {
-        OK,
-        COM_800706BA,
-        COM_80010001,
-        COM_80010001_App,
-        COM_80010105,
-        COM_80010108,
-        COM_800401A8,
-        COM_800A0148,
-        COM_800A03EC,
-        COM_8002801D,
-        COM_800AC472,
-        OpenXmlSecurity,
-        NoExcel,
-        NoMakros,
-        WrongLanguageSettings,
-        COM_8002000B,
-        CheckInstallation,
-        InvalidCastException,
-        COM_8001010A,
-        COM_80070154,
-        WrongReportingPeriod,
-        COM_800706BE,
-
-        /// <summary>
-        /// Fixed at 99 so that adding entries above does not shift it.
-        /// </summary>
-        UNKNOWN=99
+        Ok,
+        OfficeAppClosed,
+        WorksheetNotExists,
+        OfficeWriteForm,
+        SheetNotExists,
+        WorkbookNotExists,
+        WorkbookLocked,
+        ExcelVersionChanged,
+        WorkbookNotOpen,
+        OfficeAppNotExists,
+        PrintInhalte,
+        PrintblattNotFound,
+        AccessBlocked,
+        InvalidData13,
+        TimeFormatMissmatch,
+        FormularNotFound,
+        OfficeAppBusy,
+        UnknownVersion,
+        NoOfficeConnection,
+        LocalFromatMissmatch,
+        WrongUstVaAccountingType,
+        UserCloseed,
+        MeldezeitraumNotAvailable,
+        ErrorOccurred
     }
 }

@@ -58,22 +58,22 @@ namespace Torderel.Tool.UStVa.Business
                 const int RPC_E_SERVERCALL_RETRYLATER = unchecked((int)0x8001010A);
 
 
-                var retValue = ExcelResult.Success;
+                var retValue = ExcelResult.Ok;
                 var excelType = Type.GetTypeFromProgID(ProgId);
                 if (null == excelType)
-                    return ExcelResult.NotInstalled;
+                    return ExcelResult.UnknownVersion;
 
                 Excel.Application excelApp = null;
                 try
                 {
                     excelApp = Activator.CreateInstance(excelType) as Excel.Application;
                     if (null == excelApp)
-                        return ExcelResult.NotInstalled;
+                        return ExcelResult.UnknownVersion;
                 }
                 catch (COMException ex)
                 {
                     Tracer.Error(Trace.ComponentName, ex);
-                    return ExcelResult.ErrorStarting;
+                    return ExcelResult.NoOfficeConnection;
                 }
 
                 var localExcelVar = excelApp;
@@ -163,51 +163,51 @@ namespace Torderel.Tool.UStVa.Business
                         // on a German Excel; any other language falls through to the error code
                         // switch.
                         if (ex.Message.Contains("Das Makro 'Set"))
-                            retValue = ExcelResult.MacroError;
+                            retValue = ExcelResult.PrintblattNotFound;
                         else if (ex.Message.Contains("Sie versuchen, einen Dateityp"))
-                            retValue = ExcelResult.WrongFiletype;
+                            retValue = ExcelResult.AccessBlocked;
                         else if (ex.Message.Contains("Microsoft Excel kann auf die Datei"))
-                            retValue = ExcelResult.FileIsBlocked;
+                            retValue = ExcelResult.WorkbookLocked;
                         else
                             switch (ex.ErrorCode)
                             {
                                 case DISP_E_BADINDEX:
-                                    retValue = ExcelResult.VoerefFailure;
+                                    retValue = ExcelResult.SheetNotExists;
                                     break;
 
                                 case CTL_E_PATHFILEACCESSERROR:
-                                    retValue = ExcelResult.SaveFileNotFound;
+                                    retValue = ExcelResult.FormularNotFound;
                                     break;
 
                                 case CTL_E_ILLEGALFUNCTIONCALL:
-                                    retValue = ExcelResult.MissingMasterData;
+                                    retValue = ExcelResult.InvalidData13;
                                     break;
                                 case RPC_E_CALL_REJECTED:
-                                    retValue = ExcelResult.RpcCallRejected;
+                                    retValue = ExcelResult.OfficeAppBusy;
                                     break;
 
                                 case RPC_S_SERVER_UNAVAILABLE:
-                                    retValue = ExcelResult.ServerUnavailable;
+                                    retValue = ExcelResult.OfficeAppClosed;
                                     break;
 
                                 case OBJECT_NOT_CONNECTED:
-                                    retValue = ExcelResult.ObjectNotConnected;
+                                    retValue = ExcelResult.OfficeAppNotExists;
                                     break;
 
                                 case RPC_E_SERVERFAULT:
-                                    retValue = ExcelResult.ServerFault;
+                                    retValue = ExcelResult.WorkbookNotOpen;
                                     break;
 
                                 case RPC_E_DISCONNECTED:
-                                    retValue = ExcelResult.Disconnected;
+                                    retValue = ExcelResult.UserCloseed;
                                     break;
 
                                 case VBA_E_IGNORE:
-                                    retValue = ExcelResult.ExcelBusy;
+                                    retValue = ExcelResult.OfficeAppBusy;
                                     break;
 
                                 case RPC_E_SERVERCALL_RETRYLATER:
-                                    retValue = ExcelResult.ServerCallRetryLater;
+                                    retValue = ExcelResult.OfficeAppBusy;
                                     break;
 
                                 default:
@@ -221,7 +221,7 @@ namespace Torderel.Tool.UStVa.Business
                     catch (InvalidCastException iceex)
                     {
                         Tracer.Error(Trace.ComponentName, iceex);
-                        retValue = ExcelResult.InvalidCast;
+                        retValue = ExcelResult.ExcelVersionChanged;
                     }
                     catch (Exception ex)
                     {
@@ -238,7 +238,7 @@ namespace Torderel.Tool.UStVa.Business
 
                         // Visibility is set again on success, because macros run above may have
                         // hidden the application.
-                        if (ExcelResult.Success == retValue ||( ExcelResult.MeldezeitraumNotAvailable == retValue ))
+                        if (ExcelResult.Ok == retValue ||( ExcelResult.MeldezeitraumNotAvailable == retValue ))
                         {
                             try
                             {
@@ -271,7 +271,7 @@ namespace Torderel.Tool.UStVa.Business
                                     // Passing Excel's window handle makes the warning appear owned
                                     // by the Excel window the user is looking at.
                                     mgr.ShowMessage(mobj, localExcelVar.Hwnd);
-                                    retValue = ExcelResult.Success;
+                                    retValue = ExcelResult.Ok;
                                 }
                             }
                             catch    // don'n prevent  main programm flow.

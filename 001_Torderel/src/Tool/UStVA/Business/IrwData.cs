@@ -18,12 +18,11 @@ namespace Torderel.Tool.UStVa.Business
     using Torderel.Framework.WorkItemModel;
     using Torderel.Tool.UStVa.Interface;
     using Torderel.Tool.UStVa.Interface.Business;
-    using Torderel.Tool.UStVa.Interface.Data;
     using Torderel.Tool.UStVa.Interface.Server;
     using System.Data;
 
-    [Service(typeof(Torderel.Tool.UStVa.Interface.IIrwData))]
-    public sealed class IrwData : Torderel.Tool.UStVa.Interface.IIrwData
+    [Service(typeof(IIrwData))]
+    public sealed class IrwData : IIrwData
     {
         private UIWorkItem workItem;
 

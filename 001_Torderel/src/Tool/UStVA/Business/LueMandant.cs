@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Torderel.Framework.Diagnostics;
-using Torderel.Tool.UStVa.Interface.Data;
 
 namespace Torderel.Tool.UStVa.Business
 {

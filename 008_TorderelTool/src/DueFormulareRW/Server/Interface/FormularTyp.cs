@@ -18,6 +18,11 @@ namespace Torderel.Tool.DueFormulareRW.Server.Interface
         /// <summary>
         ///     The Zm Formular
         /// </summary>
-        ZM
+        ZM,
+
+        /// <summary>
+        ///     No formular type given
+        /// </summary>
+        None
     }
 }

@@ -49,7 +49,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Interface
         string ObWaehrung { get; [UsedImplicitly]set; }
 
 
-        [ExcelRange(new [] {"UGegenstand"})]
+        [ExcelRange(new [] {"UntGegenstand"})]
         string UGegenstand { get; [UsedImplicitly]set; }
 
 

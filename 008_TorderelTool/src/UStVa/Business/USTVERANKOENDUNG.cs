@@ -1,0 +1,12 @@
+namespace Torderel.Tool.UStVa.Business
+{
+    /// <summary>
+    /// The forms, numbered as FormularMandant.Formular.
+    /// </summary>
+    public enum USTVERANKOENDUNG
+    {
+        USTVA = 0,
+        USTVA11 = 1,
+        ZUSAMMENFASSENDE_MELDUNG = 2
+    }
+}

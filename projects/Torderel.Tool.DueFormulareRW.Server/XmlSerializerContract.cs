@@ -1,0 +1,16 @@
+// Build stand-in for the pre-generated XmlSerializer contract that the product build put into this assembly
+// (006 Optionen carries [XmlSerializerAssembly] without arguments, which points XmlSerializer here).
+// It claims no type, so XmlSerializer builds its serializers at run time as usual.
+namespace Microsoft.Xml.Serialization.GeneratedAssembly
+{
+    using System;
+    using System.Xml.Serialization;
+
+    public class XmlSerializerContract : XmlSerializerImplementation
+    {
+        public override bool CanSerialize(Type type)
+        {
+            return false;
+        }
+    }
+}

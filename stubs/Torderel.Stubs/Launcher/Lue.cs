@@ -1,0 +1,84 @@
+// Stand-in for the maker's service-overview plug-in (Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn, "LUE"):
+// the Leistungen are kept in data/lue.xml in the program folder (tables Dienstleistung, Dienstleistungsstatus).
+// BrowseLeistungen filters Dienstleistung by the "Where …" condition; EventAction writes status entries back.
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Torderel.Framework.PlugInModel;
+
+namespace Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn
+{
+    public interface ILUEClient
+    {
+        DataSet BrowseLeistungen(string where);
+
+        int EventAction(string komponentenId, string mandantenId, int eventTyp, int eventArt, int berater, int mandant, int jahr,
+            string text1, string text2, string text3, int wert1, int wert2, int aktionsId, int programmNummer, string xml, out string result);
+    }
+
+    [Service(typeof(ILUEClient))]
+    public sealed class LUEClient : ILUEClient
+    {
+        public static string DataFile => Path.Combine(Path.GetDirectoryName(typeof(LUEClient).Assembly.Location), "data", "lue.xml");
+
+        /// <summary>"Where A = 'x' and B=1" selects the Dienstleistung rows like a data view's row filter; the
+        /// status table comes with the rows of the selected Leistungen.</summary>
+        public DataSet BrowseLeistungen(string where)
+        {
+            var all = Load();
+            var filter = where?.Trim() ?? string.Empty;
+            if (filter.StartsWith("Where ", StringComparison.OrdinalIgnoreCase)) filter = filter.Substring(6);
+            var result = all.Clone();
+            var rows = all.Tables["Dienstleistung"].Select(filter);
+            foreach (var row in rows)
+            {
+                result.Tables["Dienstleistung"].ImportRow(row);
+                foreach (var status in all.Tables["Dienstleistungsstatus"].Select("Dienstleistung_Id=" + row["Dienstleistung_Id"]))
+                    result.Tables["Dienstleistungsstatus"].ImportRow(status);
+            }
+            return result;
+        }
+
+        /// <summary>Sets the &lt;Status Name=".." Wert=".."/&gt; entries of xml on the Leistung of the client and program.</summary>
+        public int EventAction(string komponentenId, string mandantenId, int eventTyp, int eventArt, int berater, int mandant, int jahr,
+            string text1, string text2, string text3, int wert1, int wert2, int aktionsId, int programmNummer, string xml, out string result)
+        {
+            var all = Load();
+            var leistung = all.Tables["Dienstleistung"].Select($"MandantenID = '{mandantenId.Replace("'", "''")}' and ProgrammNummer={programmNummer}").FirstOrDefault();
+            if (leistung == null) { result = "Keine Leistung"; return 1; }
+            var status = all.Tables["Dienstleistungsstatus"];
+            foreach (var entry in XElement.Parse(xml).Elements("Status"))
+            {
+                var name = (string)entry.Attribute("Name");
+                var row = status.Select($"Dienstleistung_Id={leistung["Dienstleistung_Id"]} and Name='{name.Replace("'", "''")}'").FirstOrDefault()
+                          ?? status.Rows.Add(leistung["Dienstleistung_Id"], name);
+                row["Wert"] = (string)entry.Attribute("Wert");
+            }
+            all.WriteXml(DataFile);
+            result = string.Empty;
+            return 0;
+        }
+
+        private static DataSet Load()
+        {
+            var data = new DataSet("Leistungen");
+            var leistung = data.Tables.Add("Dienstleistung");
+            leistung.Columns.Add("Dienstleistung_Id", typeof(int));
+            leistung.Columns.Add("MandantenName", typeof(string));
+            leistung.Columns.Add("MandantenID", typeof(string));
+            leistung.Columns.Add("MandantenNummer", typeof(int));
+            leistung.Columns.Add("Berater", typeof(int));
+            leistung.Columns.Add("Mandant", typeof(int));
+            leistung.Columns.Add("ProgrammNummer", typeof(int));
+            leistung.Columns.Add("DatenpfadGuid", typeof(string));
+            var status = data.Tables.Add("Dienstleistungsstatus");
+            status.Columns.Add("Dienstleistung_Id", typeof(int));
+            status.Columns.Add("Name", typeof(string));
+            status.Columns.Add("Wert", typeof(string));
+            if (File.Exists(DataFile)) data.ReadXml(DataFile, XmlReadMode.IgnoreSchema);
+            return data;
+        }
+    }
+}
