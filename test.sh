@@ -2,7 +2,7 @@
 # Builds everything and runs all tests under Mono (a virtual display for the tests that open windows).
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build DueFormulareRW.sln -nologo -v q
+dotnet build DueFormulareRW.sln -nologo -v q -m:1
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd bin
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x900x24" \

@@ -38,6 +38,8 @@ namespace Microsoft.Office.Interop.Excel
         public Sheets Worksheets => new Sheets(this, All);
         public Names Names => new Names(All.SelectMany(w => w.Names).Concat(Xl.DefinedNames.Select(d => new DefinedName(d.Name, d.RefersTo))));
         public RangeLookup Range => new RangeLookup((a, b) => Resolve(ActiveSheet, a, b));
+        /// <summary>The custom document properties, kept in the saved file.</summary>
+        public DocumentProperties CustomDocumentProperties => new DocumentProperties(Xl.CustomProperties);
 
         public void RunAutoMacros(XlRunAutoMacro Which) => app.Log(this, "Auto_" + Which.ToString().Substring(6), new object[0]);
         public void Save() => Xl.SaveAs(FullName);
@@ -145,6 +147,42 @@ namespace Microsoft.Office.Interop.Excel
 
         public IEnumerator<Worksheet> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    /// <summary>Custom document properties (Office's DocumentProperties): by name, enumerable, Add(Name, LinkToContent, Type, Value).</summary>
+    public sealed class DocumentProperties : IEnumerable<DocumentProperty>
+    {
+        readonly IXLCustomProperties xl;
+        internal DocumentProperties(IXLCustomProperties xl) { this.xl = xl; }
+
+        public int Count => xl.Count();
+        /// <summary>A missing name throws, as in Office.</summary>
+        public DocumentProperty this[object Index] => new DocumentProperty(xl.FirstOrDefault(p => Workbook.Eq(p.Name, (string)Index))
+            ?? throw new COMException("Ungültiger Parameter. (Ausnahme von HRESULT: 0x80070057 (E_INVALIDARG))", unchecked((int)0x80070057)));
+
+        /// <summary>Type is MsoDocProperties: 1 number, 2 boolean, 3 date, 4 string, 5 float.</summary>
+        public DocumentProperty Add(string Name, bool LinkToContent, object Type = null, object Value = null, object LinkSource = null)
+        {
+            switch (Type == null || Type is Missing ? 4 : Convert.ToInt32(Type))
+            {
+                case 1: case 5: xl.Add(Name, Convert.ToDouble(Value)); break;
+                case 2: xl.Add(Name, Convert.ToBoolean(Value)); break;
+                case 3: xl.Add(Name, Convert.ToDateTime(Value)); break;
+                default: xl.Add(Name, Convert.ToString(Value)); break;
+            }
+            return this[Name];
+        }
+
+        public IEnumerator<DocumentProperty> GetEnumerator() => xl.Select(p => new DocumentProperty(p)).ToList().GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+
+    public sealed class DocumentProperty
+    {
+        readonly IXLCustomProperty xl;
+        internal DocumentProperty(IXLCustomProperty xl) { this.xl = xl; }
+        public string Name => xl.Name;
+        public object Value { get => xl.Value; set => xl.Value = value; }
     }
 
     public sealed class Window

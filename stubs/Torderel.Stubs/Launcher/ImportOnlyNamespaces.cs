@@ -27,7 +27,5 @@ namespace Torderel.Framework.StateManagement { internal static class LauncherImp
 namespace Torderel.Framework.SupportModel { internal static class LauncherImportPlaceholder { } }
 namespace Torderel.Framework.UserDataModel { internal static class LauncherImportPlaceholder { } }
 namespace Torderel.Framework.Utility { internal static class LauncherImportPlaceholder { } }
-namespace Torderel.Framework.Windows.Controls { internal static class LauncherImportPlaceholder { } }
 namespace Torderel.Framework.Workflows { internal static class LauncherImportPlaceholder { } }
 namespace Torderel.Framework.Xml { internal static class LauncherImportPlaceholder { } }
-namespace Torderel.Framework.PlugInModel.Helpers { internal static class LauncherImportPlaceholder { } }

@@ -109,7 +109,7 @@ namespace Torderel.Tool.UStVa.Tests
             File.Delete(file);
         }
 
-        [Fact(Skip = "needs Workbook.CustomDocumentProperties in the Excel stand-in")]
+        [Fact]
         public void GoalExtensionSetsSaveFormatAndMetadataOnTheDocument()
         {
             var excel = new ApplicationClass();

@@ -250,7 +250,7 @@ namespace Torderel.Tool.UStVa.Business
                             }
                         }
 
-                        // An unavailable period ends as Success only when the warning was actually
+                        // An unavailable period ends as Ok only when the warning was actually
                         // shown; if the message manager is missing or showing fails,
                         // MeldezeitraumNotAvailable is returned.
                         if (ExcelResult.MeldezeitraumNotAvailable == retValue)
