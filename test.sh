@@ -6,4 +6,4 @@ dotnet build DueFormulareRW.sln -nologo -v q -m:1
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 cd bin
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x900x24" \
-  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Torderel.Tool.UStVa.Tests.dll -noshadow "$@"
+  mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Torderel.Tool.UStVa.Tests.dll -noshadow -parallel none "$@"

@@ -260,6 +260,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
         public void SetLeistunguebersichtstatus(string guid, int berater, int mandant, string formular, string zeitraum, string weg)
         {
             NextAktion = Aktion.Leistungansicht;
+            Wb = null;
 
             // Keys must match the names ShellAppService reads; berater and mandant are boxed ints
             // and are unboxed with an int cast there.

@@ -74,7 +74,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
                 ApplySkinning();
 
                 // workbook already dead  
-                if (Wb == null)
+                if (Wb == null && NextAktion != Aktion.Leistungansicht)
                 {
                     return;
                 }
@@ -92,7 +92,8 @@ namespace Torderel.Tool.DueFormulareRW.Server
                 DependencyResolutionLocatorKey excelyKey = null;
                 try
                 {
-                    excelBusinessLayer?.SetExcel(Wb);
+                    if (Wb != null)
+                        excelBusinessLayer?.SetExcel(Wb);
 
                     if (excelBusinessLayer != null)
                     {

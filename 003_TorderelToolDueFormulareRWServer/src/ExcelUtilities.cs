@@ -80,10 +80,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
 
       // Every range and sheet wrapper taken here is released explicitly, so no COM reference stays
       // open on the workbook.
-      Marshal.ReleaseComObject(propertyNameRange);
-      Marshal.ReleaseComObject(valueRange);
-      Marshal.ReleaseComObject(range);
-      Marshal.ReleaseComObject(worksheet);
+      NAR(propertyNameRange);
+      NAR(valueRange);
+      NAR(range);
+      NAR(worksheet);
     }
 
     [SuppressMessage("ReSharper", "UnusedVariable")]

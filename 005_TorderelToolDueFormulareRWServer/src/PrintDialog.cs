@@ -225,7 +225,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
       this.tableLayoutPanel2.ColumnStyles.Add(new ColumnStyle());
       this.tableLayoutPanel2.Controls.Add(this.numericUpDown1, 1, 1);
       this.tableLayoutPanel2.Controls.Add(this.label1, 0, 1);
-      this.tableLayoutPanel2.Controls.Add(this.extendedCheckBox1, 1, 0);
+      this.tableLayoutPanel2.Controls.Add(this.extendedCheckBox1, 0, 0);
       this.tableLayoutPanel2.Location = new Point(3, 16);
       this.tableLayoutPanel2.Name = "tableLayoutPanel2";
       this.tableLayoutPanel2.RowCount = 2;

@@ -82,6 +82,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 		protected override void OnRunStarted()
 		{
+			// Manager.CreatePdf comes here with the workbook's environment not yet read (Jahr 0), so BuildVersion below would be 0.
+			if ( dueEnvironment.Jahr == 0 ) excelBusinessLayer.ReadSettings(dueEnvironment);
 			CreateExcelBusinessObject();
 
 			// The read object must exist before the settings are read into it, so

@@ -82,6 +82,20 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 		public string Content { get; private set; }
 
+		/// <summary>
+		/// The transmission XML from sheet XML_SE without dialog and sending (for the export); the dialog's
+		/// options keep the values Send gives them without State.
+		/// </summary>
+		internal string CreateContent()
+		{
+			ReadKennziffern();
+			Fristverlaengerung = 'N';
+			Berateradressdatendruck = 'N';
+			AnzeigeKz = '0';
+			Regelterminnutzung = 'N';
+			return GetContent();
+		}
+
 		protected override void OnRunStarted()
 		{
 			using (Tracer.TraceMethod())
@@ -314,7 +328,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 						AddKennziffer(key, value, sbkz);
 						// Only KZ39 and KZ96 are also kept in the lookup, because ShowRzDialog
 						// checks their values; every other KZ row goes only into the XML fragment.
-						if (key == "KZ39" || key == "KZ96")
+						if (key == "KZ39" || key == "KZ96" || key == "KZ10")
 						{
 							kennziffern.Add(key.Trim().ToLowerInvariant(), value);
 						}

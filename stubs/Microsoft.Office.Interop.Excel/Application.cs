@@ -39,6 +39,8 @@ namespace Microsoft.Office.Interop.Excel
         {
             ["Validierung"] = a => true, ["ExportViaRZ"] = a => true, ["SetMeldezeitraum"] = a => true,
             ["MakeLink"] = a => a.Length > 1 ? Convert.ToString(a[1]) : string.Empty, // args: weg, zeitraum, date, berichtigung
+            // args: printer, pdf file; the workbook's macro prints the selected sheets of the calling instance (the one that just logged this call) to the file
+            ["PrintPdfDocument"] = a => { Apps.Last(x => x.MacroCalls.LastOrDefault()?.Skip(1).SequenceEqual(a) == true).ActiveWindow.SelectedSheets.Render(Convert.ToString(a[1]), 1, true, Convert.ToString(a[0])); return true; },
         };
         internal static readonly string[] Printers = { "Drucker 1 auf Ne01:", "PDF auf Ne02:" };
         static readonly List<ApplicationClass> Apps = new List<ApplicationClass>();

@@ -132,6 +132,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             var text = new StringBuilder($"Drucker: {printer}\r\nArbeitsmappe: {wb.FullName}\r\nKopien: {copies}, sortiert: {collate}\r\n");
             var jobs = collate ? Enumerable.Range(1, copies).SelectMany(c => list.Select(s => (c, s))) : list.SelectMany(s => Enumerable.Range(1, copies).Select(c => (c, s)));
+            if (file.EndsWith(".pdf", StringComparison.OrdinalIgnoreCase)) { PdfPrint.Write(file, jobs.Select(j => j.Item2)); return; }
             foreach (var (copy, sheet) in jobs)
             {
                 text.Append($"=== Kopie {copy}/{copies}: {sheet.Name}\r\n");

@@ -94,6 +94,8 @@ namespace Torderel.Framework.ObjectBuilder
                 if (service != null) return service;
             }
             if (sd != null && sd.Required && !type.IsInterface && !type.IsAbstract && context != null) return context.Items.AddNew(type);
+            // An unnamed [Dependency] on a class that is not present is made new in the work item.
+            if (dep != null && dep.Name == null && !type.IsInterface && !type.IsAbstract && context != null) return context.Items.AddNew(type);
             if (sd != null || dep != null) return null;
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }

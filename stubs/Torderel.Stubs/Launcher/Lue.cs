@@ -1,6 +1,7 @@
 // Stand-in for the maker's service-overview plug-in (Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn, "LUE"):
 // the Leistungen are kept in data/lue.xml in the program folder (tables Dienstleistung, Dienstleistungsstatus).
-// BrowseLeistungen filters Dienstleistung by the "Where …" condition; EventAction writes status entries back.
+// BrowseLeistungen filters Dienstleistung by the "Where …" condition; EventAction writes status entries back into the
+// user's copy of the status table (lue-status.xml in the user's Torderel folder), which every read lays over the shipped data.
 using System;
 using System.Data;
 using System.IO;
@@ -22,6 +23,8 @@ namespace Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn
     public sealed class LUEClient : ILUEClient
     {
         public static string DataFile => Path.Combine(Path.GetDirectoryName(typeof(LUEClient).Assembly.Location), "data", "lue.xml");
+
+        public static string StatusFile => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Torderel", "lue-status.xml");
 
         /// <summary>"Where A = 'x' and B=1" selects the Dienstleistung rows like a data view's row filter; the
         /// status table comes with the rows of the selected Leistungen.</summary>
@@ -50,15 +53,20 @@ namespace Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn
             if (leistung == null) { result = "Keine Leistung"; return 1; }
             var status = all.Tables["Dienstleistungsstatus"];
             foreach (var entry in XElement.Parse(xml).Elements("Status"))
-            {
-                var name = (string)entry.Attribute("Name");
-                var row = status.Select($"Dienstleistung_Id={leistung["Dienstleistung_Id"]} and Name='{name.Replace("'", "''")}'").FirstOrDefault()
-                          ?? status.Rows.Add(leistung["Dienstleistung_Id"], name);
-                row["Wert"] = (string)entry.Attribute("Wert");
-            }
-            all.WriteXml(DataFile);
+                SetStatus(status, leistung["Dienstleistung_Id"], (string)entry.Attribute("Name"), (string)entry.Attribute("Wert"));
+            var written = new DataSet("Leistungen");
+            written.Tables.Add(status.Copy());
+            Directory.CreateDirectory(Path.GetDirectoryName(StatusFile));
+            written.WriteXml(StatusFile);
             result = string.Empty;
             return 0;
+        }
+
+        private static void SetStatus(DataTable status, object id, string name, string wert)
+        {
+            var row = status.Select($"Dienstleistung_Id={id} and Name='{name.Replace("'", "''")}'").FirstOrDefault()
+                      ?? status.Rows.Add(id, name);
+            row["Wert"] = wert;
         }
 
         private static DataSet Load()
@@ -78,6 +86,14 @@ namespace Torderel.Arbeitsplatz.LeistungenServer.ClientPlugIn
             status.Columns.Add("Name", typeof(string));
             status.Columns.Add("Wert", typeof(string));
             if (File.Exists(DataFile)) data.ReadXml(DataFile, XmlReadMode.IgnoreSchema);
+            if (File.Exists(StatusFile))
+            {
+                var written = new DataSet("Leistungen");
+                written.Tables.Add(status.Clone());
+                written.ReadXml(StatusFile, XmlReadMode.IgnoreSchema);
+                foreach (DataRow row in written.Tables[0].Rows)
+                    SetStatus(status, row["Dienstleistung_Id"], (string)row["Name"], row["Wert"] as string);
+            }
             return data;
         }
     }
