@@ -31,7 +31,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
         public ZmSendToRzDialog([ServiceDependency] UIWorkItem workItem, [Dependency(Name = "ExcelBusinessLayer")] IExcelBusinessLayer excelBusinessLayer)
         {
             this.workItem = workItem;
-            Text = "Zusammenfassende Meldung an das TORDEREL-RZ übermitteln";
+            Text = "ZM an das TORDEREL-RZ übermitteln";
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = MaximizeBox = false;
             StartPosition = FormStartPosition.CenterScreen;

@@ -1,4 +1,7 @@
+using Torderel.Framework.ObjectBuilder;
 using Torderel.Framework.PresentationModel;
+using Torderel.Framework.ServiceModel;
+using Torderel.Tool.DueFormulareRW.Server.Interface;
 
 namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 {
@@ -7,6 +10,15 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
     /// </summary>
     internal sealed class CreateExportWorkItem : UIWorkItem
     {
+        [InjectionConstructor]
+        public CreateExportWorkItem(
+            [ServiceDependency] IDueEnvironment dueEnvironment,
+            [Dependency(Name = "ExcelBusinessLayer")] IExcelBusinessLayer excelBusinessLayer)
+        {
+            // Berater, Mandant, Jahr and BuildVersion of the XML come from the environment.
+            excelBusinessLayer.ReadSettings(dueEnvironment);
+        }
+
         /// <summary>
         /// Die Exportdaten; leer, wenn nichts zu exportieren ist.
         /// </summary>

@@ -83,14 +83,14 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 		public string Content { get; private set; }
 
 		/// <summary>
-		/// The transmission XML from sheet XML_SE without dialog and sending (for the export); the dialog's
-		/// options keep the values Send gives them without State.
+		/// The transmission XML from sheet XML_SE without dialog and sending (for the export): no
+		/// extension, no display of the figures, no regular date, the adviser data of the sheet kept.
 		/// </summary>
 		internal string CreateContent()
 		{
 			ReadKennziffern();
 			Fristverlaengerung = 'N';
-			Berateradressdatendruck = 'N';
+			Berateradressdatendruck = 'J';
 			AnzeigeKz = '0';
 			Regelterminnutzung = 'N';
 			return GetContent();

@@ -1,6 +1,7 @@
 // Stand-in for the maker's SDD master-data request service (Torderel.Sdd.Data.ClientInterfaces/ClientPlugIn):
 // requests are answered from the store in data/sdd/ of the program folder. Core requests ("Mandant", contract
-// Torderel.Sdd.Contract.Core.*) return mandanten.xml, Inst requests ("FIN") institutionen.xml; Browse requests
+// Torderel.Sdd.Contract.Core.*) return mandanten.xml if it holds the client of the ID filter, Inst requests ("FIN") the
+// tax office of the filter "number,country" from institutionen.xml; Browse requests
 // (contract Torderel.Sdd.Contract.Browse.*) return the store's objects whose field in the filter's comparison equals
 // its literal, with the columns the filter's ShowColumns lists, in the Browse namespace.
 using System;
@@ -68,9 +69,14 @@ namespace Torderel.Sdd.Data.ClientPlugIn
 
         public Response Execute(Request request)
         {
-            if (request.DataObject == "FIN") return new Response(XDocument.Load(Path.Combine(Store, "institutionen.xml")));
+            if (request.DataObject == "FIN") return Finanzamt(request.Filter);
             var sdd = XDocument.Load(Path.Combine(Store, "mandanten.xml"));
-            if (!request.Contract.StartsWith("Torderel.Sdd.Contract.Browse", StringComparison.Ordinal)) return new Response(sdd);
+            if (!request.Contract.StartsWith("Torderel.Sdd.Contract.Browse", StringComparison.Ordinal))
+            {
+                // Core: the store holding the client named by the ID filter; no data for an unknown client.
+                var id = (string)XElement.Parse(request.Filter.Trim());
+                return new Response(sdd.Root.Elements().Elements().Any(e => e.Name.LocalName == request.DataObject && string.Equals((string)e.Attribute("ID"), id.Trim(), StringComparison.OrdinalIgnoreCase)) ? sdd : null);
+            }
 
             var filter = XElement.Parse(request.Filter.Trim());
             var field = ((string)filter.Descendants("Field").First().Attribute("name")).TrimStart('@');
@@ -83,6 +89,18 @@ namespace Torderel.Sdd.Data.ClientPlugIn
             return new Response(new XDocument(new XElement(b + "Browse",
                 new XElement(b + (request.DataObject + "en"), found.Select(e => new XElement(b + request.DataObject, e.Attribute("ID"),
                     e.Elements().Where(c => columns.Contains(c.Name.LocalName)).Select(c => new XElement(b + c.Name.LocalName, c.Value))))))));
+        }
+
+        /// <summary>Inst: the tax office of the filter "number,country"; no data when the store has none.</summary>
+        private static Response Finanzamt(string filter)
+        {
+            var key = ((string)XElement.Parse(filter.Trim())).Split(',');
+            var inst = XDocument.Load(Path.Combine(Store, "institutionen.xml"));
+            var other = inst.Root.Elements().Elements().Where(f => f.Name.LocalName == "Finanzamt"
+                && !((string)f.Attribute("Nummer") == key[0].Trim() && (string)f.Attribute("Land") == (key.Length > 1 ? key[1].Trim() : null))).ToList();
+            if (other.Count == inst.Root.Elements().Elements().Count(f => f.Name.LocalName == "Finanzamt")) return new Response(null);
+            other.ForEach(f => f.Remove());
+            return new Response(inst);
         }
     }
 }

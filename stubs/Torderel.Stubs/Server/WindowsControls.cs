@@ -35,16 +35,18 @@ namespace Torderel.Framework.Windows.Controls
         }
 
         protected T Inner { get; }
-        public string Caption { get => caption.Text; set => caption.Text = value; }
+        public string Caption { get => caption.Text; set { caption.Text = value; Arrange(); } }
         public CaptionAlignment CaptionAlign { get => captionAlign; set { captionAlign = value; Arrange(); } }
         public int CaptionWidth { get => captionWidth; set { captionWidth = value; Arrange(); } }
         public bool AutoSetCaption { get; set; }
 
+        /// <summary>The caption stands left of the control (the dialogs give one line of height); Top aligns its text to the top.
+        /// An empty caption takes no room.</summary>
         private void Arrange()
         {
-            caption.Dock = captionAlign == CaptionAlignment.Top ? DockStyle.Top : DockStyle.Left;
-            caption.Width = captionWidth;
-            caption.Height = 18;
+            caption.Dock = DockStyle.Left;
+            caption.TextAlign = captionAlign == CaptionAlignment.Top ? ContentAlignment.TopLeft : ContentAlignment.MiddleLeft;
+            caption.Width = string.IsNullOrEmpty(caption.Text) ? 0 : captionWidth;
         }
     }
 
@@ -82,7 +84,22 @@ namespace Torderel.Framework.Windows.Controls
         public bool ReadOnly { get => !Inner.Enabled; set => Inner.Enabled = !value; }
     }
 
-    public class ExtendedGroupBox : GroupBox { }
+    /// <summary>A group box; grown to its controls when AutoSize is set. Mono's table layout leaves a control spanning
+    /// columns out of its size, so the group box asks its table for its width.</summary>
+    public class ExtendedGroupBox : GroupBox
+    {
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (!AutoSize || !(Parent is TableLayoutPanel table) || table.GetColumnSpan(this) < 2) return;
+            var width = PreferredSize.Width + Margin.Horizontal + table.Padding.Horizontal;
+            if (table.MinimumSize.Width < width) table.MinimumSize = new Size(width, table.MinimumSize.Height);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize) =>
+            !AutoSize || Controls.Count == 0 ? base.GetPreferredSize(proposedSize)
+                : new Size(Controls.Cast<Control>().Max(c => c.Right) + Padding.Right, Controls.Cast<Control>().Max(c => c.Bottom) + Padding.Bottom);
+    }
 
     public class ExtendedCheckBox : CheckBox { }
 

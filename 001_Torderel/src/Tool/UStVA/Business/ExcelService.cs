@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Torderel.Framework.Diagnostics;
 using Torderel.Framework.Interface;
@@ -41,6 +43,22 @@ namespace Torderel.Tool.UStVa.Business
             }
         }
 
+        /// <summary>
+        /// The COM class of the ProgID; where COM activation is missing (Mono), the class of the
+        /// Excel interop assembly that carries the ProgID.
+        /// </summary>
+        private static Type GetTypeFromProgId(string progId)
+        {
+            try
+            {
+                return Type.GetTypeFromProgID(progId);
+            }
+            catch (NotImplementedException)
+            {
+                return typeof(Excel.Application).Assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ProgIdAttribute>()?.Value == progId);
+            }
+        }
+
         public ExcelResult InitializeExcel(string filename, IList<KeyValuePair<string, string>> values, BaseStammdaten stammdaten, WorkItem workItem, params string[] meldezeitraum)
         {
             using (Tracer.TraceMethod(Trace.ComponentName, this))
@@ -59,7 +77,7 @@ namespace Torderel.Tool.UStVa.Business
 
 
                 var retValue = ExcelResult.Ok;
-                var excelType = Type.GetTypeFromProgID(ProgId);
+                var excelType = GetTypeFromProgId(ProgId);
                 if (null == excelType)
                     return ExcelResult.UnknownVersion;
 

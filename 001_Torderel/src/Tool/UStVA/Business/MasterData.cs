@@ -279,7 +279,7 @@ namespace Torderel.Tool.UStVa.Business
                         // A null range from an unknown name throws here and is logged, and filling
                         // continues with the next pair.
                         rangename.Value = kvp.Value;
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(rangename);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(rangename)) System.Runtime.InteropServices.Marshal.ReleaseComObject(rangename);
 
                     }catch (Exception ex)
                     {

@@ -52,6 +52,8 @@ namespace Torderel.Tool.UStVa.Interface.Presentation
             {
                 CreateHandle();
                 value = false;
+                // Mono raises Load only when the form becomes visible, which this form never does.
+                if (Type.GetType("Mono.Runtime") != null) OnLoaded(this, EventArgs.Empty);
             }
             base.SetVisibleCore(value);
         }
