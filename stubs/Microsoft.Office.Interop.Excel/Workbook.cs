@@ -77,6 +77,7 @@ namespace Microsoft.Office.Interop.Excel
 
         Range Find(Worksheet ctx, string name)
         {
+            if (string.IsNullOrEmpty(name)) throw Error("Der Bereich '' ist nicht definiert.");
             var bang = name.LastIndexOf('!');
             if (bang > 0)
             {

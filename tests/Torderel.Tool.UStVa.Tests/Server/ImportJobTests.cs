@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Microsoft.Office.Interop.Excel;
+using Torderel.Framework.PresentationModel;
+using Torderel.Tool.DueFormulareRW.Server;
+using Torderel.Tool.DueFormulareRW.Server.Business;
+using Torderel.Tool.DueFormulareRW.Server.Interface;
+using Xunit;
+
+namespace Torderel.Tool.UStVa.Tests
+{
+    /// <summary>M5: the import of the UStVA figures (Manager.ImportSingleUstVaNew) and the import table rules (Import.MakeRwImport).</summary>
+    public class ImportJobTests
+    {
+        [Fact]
+        public void OkFromAccountingDataFillsSheetImportAndRunsTheImportMacro()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var file = Path.Combine(dir, "form.xlsx");
+            using (var xl = new XLWorkbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx")))
+            {
+                Func<string, IXLCell> cell = n => xl.DefinedName(n).Ranges.First().FirstCell();
+                cell("OB_BNR").Value = 1001;
+                cell("OB_MNR").Value = 1;
+                cell("SddGuid").Value = "10000001-0000-4000-8000-000000000000";
+                cell("ein_tx_1").Value = "X"; // January
+                xl.SaveAs(file);
+            }
+            var excel = new ApplicationClass();
+            var workbook = excel.Workbooks.Open(file);
+            var job = new Thread(() => new Manager().ImportSingleUstVaNew(workbook, 1));
+            job.SetApartmentState(ApartmentState.STA);
+            job.Start();
+            Form dialog = null;
+            for (var i = 0; i < 300 && dialog == null && job.IsAlive; i++)
+            {
+                Thread.Sleep(100);
+                dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Datenimport" && f.Visible);
+            }
+            Assert.NotNull(dialog);
+            dialog.Invoke(new Action(() => Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick()));
+            Assert.True(job.Join(TimeSpan.FromSeconds(60)), "the import did not end");
+            workbook.Close(true);
+            excel.Quit();
+
+            using (var xl = new XLWorkbook(file))
+            {
+                var rows = xl.Worksheet("Import").RangeUsed().Rows().Select(r => r.Cell(1).GetString() + "=" + r.Cell(2).GetString()).ToList();
+                Assert.Equal("ZName=Muster Bau GmbH", rows[0]);
+                Assert.Equal(new[] { "Kz_81=25000", "Kz_86=2000", "Kz_66=" + 1830.5m, "Kz_83=" + 3059.5m, "X1=4750", "X2=140", "X5=4890" }, rows.Skip(6));
+            }
+            Assert.Equal(new[] { "DoAutoImportRW\t1" }, File.ReadAllLines(file + ".macros.log").Select(l => l.Substring(l.IndexOf('\t') + 1)));
+        }
+
+        /// <summary>Answers the accounting commands of one period: pool data, lock state and Nuko release.</summary>
+        private sealed class Accounting : IRwTimeStamp
+        {
+            public bool IsInstalled { get; set; } = true;
+            public bool OpenStacks { get; set; }
+            public string Figures { get; set; } =
+                "<Kennziffer_Wert><Kennziffer>81</Kennziffer><Wert>1000</Wert></Kennziffer_Wert>" +
+                "<Kennziffer_Wert><Kennziffer>66</Kennziffer><Wert>12345</Wert></Kennziffer_Wert>" +
+                "<Pseudo_Kennziffer_Wert><Pseudo_Kennziffer>X1</Pseudo_Kennziffer><Wert>19000</Wert></Pseudo_Kennziffer_Wert>" +
+                "<Pseudo_Kennziffer_Wert><Pseudo_Kennziffer>X5</Pseudo_Kennziffer><Wert>19000</Wert></Pseudo_Kennziffer_Wert>";
+
+            public DataTable GetData(int berater, int mandant, int wjBeginn, string datenpfad, string command)
+            {
+                var table = new DataTable();
+                if (command.StartsWith("UStVA.PoolDaten"))
+                {
+                    table.Columns.Add("UStVA");
+                    table.Rows.Add("<UStVA><UStVA-Pool-Daten><Mandantenname>Muster Bau GmbH</Mandantenname></UStVA-Pool-Daten>" + Figures + "</UStVA>");
+                }
+                else
+                {
+                    table.Columns.Add("Wert", typeof(bool));
+                    table.Rows.Add(command.StartsWith("Kontensperre") ? OpenStacks : true);
+                }
+                return table;
+            }
+
+            public IOrdnungsbegriff GetOrdnungsbegriff() => throw new NotSupportedException();
+            public int GetWjBeginn(IOrdnungsbegriff ordKurz, KeyValuePair<string, string> zeitraum, bool elftel) => throw new NotSupportedException();
+            public List<IOrdnungsbegriff> ListeBeraterMandantDatenpfad() => throw new NotSupportedException();
+            public IOrdnungsbegriff MakeOrd(int berater, int mandant) => throw new NotSupportedException();
+        }
+
+        private static IOrdnungsbegriff Client()
+        {
+            var ord = new RwService(new Torderel.Framework.Environment.EnvironmentManager()).MakeOrd(1001, 1);
+            ord.Datenpfad = "K";
+            ord.WjBeginn = 20260101;
+            return ord;
+        }
+
+        private static readonly KeyValuePair<string, string> Quarter = new KeyValuePair<string, string>("1. Quartal", "01.01.2026");
+
+        private static string[] Rows(DataTable table) =>
+            table.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray();
+
+        [Fact]
+        public void FromBuildVersion2TheTableHasKennzifferValuePairsWithCentsForTheTaxCodes()
+        {
+            var table = new Import(new UIWorkItem(), new Accounting { OpenStacks = true }).MakeRwImport(Client(), Quarter, 1, 2);
+
+            Assert.Equal(new[] { "Kennziffer", "Wert" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            var rows = Rows(table);
+            Assert.Equal("ZName|Muster Bau GmbH", rows[0]);
+            Assert.Equal("Ordnungsmerkmal|1001/1/K", rows[1]);
+            Assert.Equal("Zeitraum|1. Quartal", rows[3]);
+            // Open stacks: not locked (0); Nuko release: Ausnahmerecht 1.
+            Assert.Equal(new[] { "Festschreibung|0", "Ausnahmerecht|1", "Kz_81|1000", "Kz_66|" + 123.45m, "X1|190", "X5|190" }, rows.Skip(4));
+        }
+
+        [Fact]
+        public void UpToBuildVersion1TheTableHasTheSixColumnFormLayout()
+        {
+            var table = new Import(new UIWorkItem(), new Accounting()).MakeRwImport(Client(), Quarter, 1, 1);
+
+            Assert.Equal(6, table.Columns.Count);
+            // Name and period, header, one row a Kennziffer (81 with its tax from X1, 66 a tax-only code in cents), the summary rows.
+            Assert.Equal(new[]
+            {
+                "Muster Bau GmbH|1. Quartal||||",
+                "Zeile|Sachverhalt|Kz|Bemessungsgrundlage|Kz|Steuer",
+                "1|leer|81|1000||190",
+                "1|leer|||66|123.45",
+                "54|Umsatzsteuer||||19000",
+            }, Rows(table));
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Microsoft.Office.Interop.Excel;
+using Torderel.Framework.Windows.Controls;
+using Torderel.Tool.DueFormulareRW.Server;
+using Torderel.Tool.DueFormulareRW.Server.Interface;
+using Xunit;
+
+namespace Torderel.Tool.UStVa.Tests
+{
+    /// <summary>M6 settings dialog and M8 consultant address data, called through Manager as the workbook's VBA does.</summary>
+    public class SettingsJobTests
+    {
+        /// <summary>A copy of the UStVA template with the consultant's address in the B_* ranges.</summary>
+        private static string Template()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "ustva-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var xl = new XLWorkbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx")))
+            {
+                foreach (var (name, value) in new[] { ("B_Name", "Kanzlei Berger"), ("B_Bezeichnung", "Steuerberater"), ("B_Strasse", "Lindenstraße"), ("B_LandISO", "DE"), ("B_Land", "Deutschland") })
+                    xl.DefinedNames.Single(d => d.Name == name).Ranges.First().FirstCell().Value = value;
+                xl.SaveAs(file);
+            }
+            return file;
+        }
+
+        /// <summary>Runs a Manager job on a workbook; the dialog with the title gets the action on its own thread.</summary>
+        private static object[] Run(Action<Manager, Workbook> job, string title, Action<Form> act, string range)
+        {
+            var excel = new ApplicationClass();
+            var workbook = excel.Workbooks.Open(Template());
+            try
+            {
+                Ui.Run(() => job(new Manager(), workbook), (title, f => f.Invoke(new Action(() =>
+                {
+                    try { act(f); }
+                    catch { f.Close(); throw; }
+                }))));
+                return range.Split(',').Select(r => ((Range)excel.Range[r]).Value).ToArray();
+            }
+            finally { excel.Quit(); File.Delete(workbook.FullName); }
+        }
+
+        [Fact]
+        public void SettingsDialogWritesEingabekontrolleAndNamingAndResetsTheMessages()
+        {
+            var settings = new Settings();
+            settings.HideMessage("TBX17480");
+            settings.SetSetting("NewNamingConvention", "0");
+            var values = Run((m, wb) => m.ShowEinstellungen(wb, true), "Einstellungen", f =>
+            {
+                var eingabe = Ui.Find<CheckBox>(f, "Eingabekontrolle aktiv");
+                Assert.True(eingabe.Checked);
+                Assert.Equal(settings.ReadGobdPdfPath(), Ui.Find<ExtendedTextBox>(f, settings.ReadGobdPdfPath()).Text);
+                Ui.Find<Button>(f, "Abgeschaltete Meldungen wieder anzeigen").PerformClick();
+                eingabe.Checked = false;
+                Ui.Find<CheckBox>(f, "Aufbau des Dateinamens analog Rechnungswesen verwenden").Checked = true;
+                Ui.Find<Button>(f, "OK").PerformClick();
+            }, "Eingabekontrolle");
+            Assert.False(Convert.ToBoolean(values[0]));
+            Assert.True(settings.ShowMessage("TBX17480"));
+            Assert.Equal("1", settings.GetToolSetting("NewNamingConvention"));
+            settings.SetSetting("NewNamingConvention", "0");
+        }
+
+        [Fact]
+        public void ConsultantAddressOkWritesStreetAndCountryToTheRanges()
+        {
+            var values = Run((m, wb) => m.BeraterAdressdaten(wb), "Kanzleidaten bearbeiten", f =>
+            {
+                Assert.Equal("Steuerberater", Ui.All(f).OfType<ExtendedComboBox>().Single(c => c.Name == "comboDatenpfad").SelectedItem);
+                Ui.Find<ExtendedTextBox>(f, "Lindenstraße").Text = "Hauptstraße";
+                var land = Ui.All(f).OfType<ExtendedGridComboBox>().Single();
+                Assert.Equal(new[] { "DE", "AT" }, land.Items.Cast<LandBezeichnung>().Select(l => l.IsoLand));
+                land.SelectedIndex = 1;
+                Ui.Find<Button>(f, "OK").PerformClick();
+            }, "B_Strasse,B_LandISO,B_Land,B_IsAusland");
+            Assert.Equal(new object[] { "Hauptstraße", "AT", "Österreich", true }, values);
+        }
+
+        [Fact]
+        public void ConsultantAddressCancelChangesNothing()
+        {
+            var values = Run((m, wb) => m.BeraterAdressdaten(wb), "Kanzleidaten bearbeiten", f =>
+            {
+                Ui.Find<ExtendedTextBox>(f, "Lindenstraße").Text = "Hauptstraße";
+                Ui.Find<Button>(f, "Abbrechen").PerformClick();
+            }, "B_Strasse");
+            Assert.Equal(new object[] { "Lindenstraße" }, values);
+        }
+    }
+}
