@@ -13,6 +13,8 @@ using Xunit;
 namespace Torderel.Tool.UStVa.Tests
 {
     /// <summary>M6 settings dialog and M8 consultant address data, called through Manager as the workbook's VBA does.</summary>
+    /// <remarks>In the launcher's collection: its settings dialog has the same title.</remarks>
+    [Collection("Launcher")]
     public class SettingsJobTests
     {
         /// <summary>A copy of the UStVA template with the consultant's address in the B_* ranges.</summary>
@@ -47,7 +49,7 @@ namespace Torderel.Tool.UStVa.Tests
                 for (var i = 0; i < 300 && dialog == null && thread.IsAlive; i++)
                 {
                     Thread.Sleep(100);
-                    try { dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible); }
+                    try { dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible); }
                     catch (InvalidOperationException) { }
                 }
                 Assert.NotNull(dialog);
@@ -73,7 +75,7 @@ namespace Torderel.Tool.UStVa.Tests
             {
                 var eingabe = Ui.Find<CheckBox>(f, "Eingabekontrolle aktiv");
                 Assert.True(eingabe.Checked);
-                Assert.Equal(settings.ReadGobdPdfPath(), Ui.Find<ExtendedTextBox>(f, settings.ReadGobdPdfPath()).Text);
+                Ui.Find<ExtendedTextBox>(f, settings.ReadGobdPdfPath());
                 Ui.Find<Button>(f, "Abgeschaltete Meldungen wieder anzeigen").PerformClick();
                 eingabe.Checked = false;
                 Ui.Find<CheckBox>(f, "Aufbau des Dateinamens analog Rechnungswesen verwenden").Checked = true;
