@@ -144,7 +144,7 @@ namespace Torderel.Tool.UStVa.Workflow
                         UseShellExecute = true
                     };
                     // Mono has no shell association for documents: there the desktop's opener takes the file.
-                    if (Environment.OSVersion.Platform == PlatformID.Unix) psi = new ProcessStartInfo("xdg-open", psi.FileName) { UseShellExecute = false };
+                    if (Environment.OSVersion.Platform == PlatformID.Unix) psi = new ProcessStartInfo("xdg-open", psi.FileName.Replace('\\', '/')) { UseShellExecute = false };
                     Process.Start(psi);
 
                     trace.Done();
