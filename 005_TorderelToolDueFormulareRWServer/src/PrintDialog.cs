@@ -242,7 +242,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
       this.numericUpDown1.Name = "numericUpDown1";
       this.numericUpDown1.Size = new Size(66, 20);
       this.numericUpDown1.TabIndex = 2;
-      this.numericUpDown1.TextAlign = HorizontalAlignment.Right;
       this.numericUpDown1.Value = new decimal(new int[] { 1, 0, 0, 0 });
       // 
       // label1

@@ -85,15 +85,20 @@ namespace Torderel.Framework.Windows.Controls
     }
 
     /// <summary>A group box; grown to its controls when AutoSize is set. Mono's table layout leaves a control spanning
-    /// columns out of its size, so the group box asks its table for its width.</summary>
+    /// columns out of its size, so the group box asks its table for the width of its controls (without AutoSize, of the
+    /// placed, undocked ones). Mono scales no form's MaximumSize with the font, so the box lets its form hold the table.</summary>
     public class ExtendedGroupBox : GroupBox
     {
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            if (!AutoSize || !(Parent is TableLayoutPanel table) || table.GetColumnSpan(this) < 2) return;
-            var width = PreferredSize.Width + Margin.Horizontal + table.Padding.Horizontal;
+            var placed = Controls.Cast<Control>().Where(c => AutoSize || c.Dock == DockStyle.None).ToList();
+            if (placed.Count == 0 || !(Parent is TableLayoutPanel table) || table.GetColumnSpan(this) < 2) return;
+            var width = placed.Max(c => c.Right) + Padding.Right + Margin.Horizontal + table.Padding.Horizontal;
             if (table.MinimumSize.Width < width) table.MinimumSize = new Size(width, table.MinimumSize.Height);
+            if (!(table.Parent is Form form) || form.MaximumSize.Width == 0) return;
+            var outer = Math.Max(width, table.Width) + form.Width - form.ClientSize.Width;
+            if (form.MaximumSize.Width < outer) form.MaximumSize = new Size(outer, form.MaximumSize.Height);
         }
 
         public override Size GetPreferredSize(Size proposedSize) =>
