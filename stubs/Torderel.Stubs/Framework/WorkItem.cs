@@ -109,8 +109,6 @@ namespace Torderel.Framework.WorkItemModel
             set => owner.StateValues[key] = value;
         }
 
-        public bool Contains(string key) => owner.StateValues.ContainsKey(key);
-        public void Remove(string key) => owner.StateValues.Remove(key);
     }
 
     /// <summary>The objects a work item owns (views, controllers, helpers), by id.</summary>
@@ -133,14 +131,12 @@ namespace Torderel.Framework.WorkItemModel
         }
         public void Add(object obj, string id = null) => items.Add(new KeyValuePair<string, object>(id ?? Guid.NewGuid().ToString(), obj));
         public object Get(string id) => items.FirstOrDefault(i => i.Key == id).Value;
-        public T Get<T>(string id) => (T)Get(id);
         public bool Contains(object obj) => items.Any(i => ReferenceEquals(i.Value, obj));
         public void Remove(object obj)
         {
             items.RemoveAll(i => ReferenceEquals(i.Value, obj));
             EventBroker.For(Owner.RootWorkItem).Unregister(obj);
         }
-        public IEnumerable<T> FindByType<T>() => items.Select(i => i.Value).OfType<T>();
         public IEnumerator<object> GetEnumerator() => items.Select(i => i.Value).ToList().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -165,7 +161,6 @@ namespace Torderel.Framework.WorkItemModel
             return wi;
         }
         public WorkItem Get(string id) => children.FirstOrDefault(c => c.ID == id);
-        public T Get<T>(string id) where T : WorkItem => Get(id) as T;
         internal void Remove(WorkItem wi) => children.Remove(wi);
 
         public DependencyResolutionLocatorKey RegisterDependency(Type type, string id, object value)
@@ -210,16 +205,8 @@ namespace Torderel.Framework.WorkItemModel
             if (shouldThrow) throw new ServiceMissingException(type);
             return null;
         }
-        public bool Contains(Type type) => Get(type, false) != null;
         public void Add<T>(T service) => services[typeof(T)] = service;
         public void Add(Type type, object service) => services[type] = service;
-        public T AddNew<T, TImpl>() where TImpl : T
-        {
-            var s = (T)Builder.Build(typeof(TImpl), owner);
-            services[typeof(T)] = s;
-            return s;
-        }
-        public void Remove<T>() => services.Remove(typeof(T));
     }
 
     public sealed class ServiceMissingException : Exception
