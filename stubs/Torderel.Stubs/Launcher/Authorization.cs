@@ -1,9 +1,6 @@
 // Stand-in for the maker's usage control (Torderel.Framework.Security.Authorization, "Nuko"): a client is locked when
 // data/nuko.xml in the program folder lists it (<nuko><locked berater=".." mandant=".."/></nuko>); everything else is allowed.
 using System;
-using System.IO;
-using System.Linq;
-using System.Xml.Linq;
 using Torderel.Framework.PlugInModel;
 using Torderel.Framework.Security.DataObjectLocking;
 
@@ -37,12 +34,6 @@ namespace Torderel.Framework.Security.Authorization
     [Service(typeof(IAuthorizationService))]
     public sealed class AuthorizationService : IAuthorizationService
     {
-        public bool IsAllowed(ResourceInfo resource)
-        {
-            var file = Path.Combine(Path.GetDirectoryName(typeof(AuthorizationService).Assembly.Location), "data", "nuko.xml");
-            var d = resource.Descriptor;
-            return d == null || !File.Exists(file) || !XDocument.Load(file).Root.Elements("locked")
-                .Any(l => (int?)l.Attribute("berater") == d.Consultant && (int?)l.Attribute("mandant") == d.Client);
-        }
+        public bool IsAllowed(ResourceInfo resource) => resource.Descriptor == null || !resource.Descriptor.IsLocked;
     }
 }

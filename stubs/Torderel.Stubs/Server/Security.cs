@@ -1,9 +1,11 @@
-// Stand-in for the maker's Nuko security (Torderel.Framework.Security, .DataObjectLocking): the principal of the OS user; every access is allowed.
+// Stand-in for the maker's Nuko security (Torderel.Framework.Security, .DataObjectLocking): the principal of the OS user; every role is
+// granted, and every consultant/client but those data/nuko.xml locks (<nuko><locked berater=".." mandant=".."/></nuko>).
 using System;
 using System.IO;
 using System.Linq;
 using System.Security.Principal;
 using System.Threading;
+using System.Xml.Linq;
 using Torderel.Framework.Security.DataObjectLocking;
 
 namespace Torderel.Framework.Security
@@ -26,7 +28,7 @@ namespace Torderel.Framework.Security
         public bool IsAuthenticated => true;
     }
 
-    /// <summary>The Nuko principal; the stand-in grants every role and every consultant/client.</summary>
+    /// <summary>The Nuko principal; the stand-in grants every role and every consultant/client that is not locked.</summary>
     public sealed class NukoPrincipal : IPrincipal
     {
         public NukoPrincipal(NukoIdentity identity) { Identity = identity; }
@@ -35,7 +37,7 @@ namespace Torderel.Framework.Security
         IIdentity IPrincipal.Identity => Identity;
 
         public bool IsInRole(string role) => true;
-        public bool IsInRole(ConsultantClientDescriptor descriptor) => true;
+        public bool IsInRole(ConsultantClientDescriptor descriptor) => !descriptor.IsLocked;
 
         /// <summary>Logs the OS user on: sets the thread's principal unless a Nuko principal is already set.</summary>
         public static void LogOn()
@@ -72,5 +74,16 @@ namespace Torderel.Framework.Security.DataObjectLocking
         public string Role { get; }
         public int Consultant { get; }
         public int Client { get; }
+
+        /// <summary>Whether data/nuko.xml in the program folder locks this consultant/client.</summary>
+        public bool IsLocked
+        {
+            get
+            {
+                var file = Path.Combine(Path.GetDirectoryName(typeof(ConsultantClientDescriptor).Assembly.Location), "data", "nuko.xml");
+                return File.Exists(file) && XDocument.Load(file).Root.Elements("locked")
+                    .Any(l => (int?)l.Attribute("berater") == Consultant && (int?)l.Attribute("mandant") == Client);
+            }
+        }
     }
 }
