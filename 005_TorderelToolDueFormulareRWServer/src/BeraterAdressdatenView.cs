@@ -34,7 +34,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
 			extendedComboBox1.DataSource = Controller.Adressart;
 			extendedComboBox1.DataBindings.Add(new Binding("SelectedItem", this.beraterMandantControllerBindingSource, "SelectedAdressart", true, DataSourceUpdateMode.OnPropertyChanged));
 			extendedGridComboBox1.DataSource = Controller.LaenderList;
-			extendedGridComboBox1.DataBindings.Add(new Binding("SelectedItem", this.beraterMandantControllerBindingSource, "SelectedLand", true, DataSourceUpdateMode.OnPropertyChanged));
+			// SelectedLand is null while no country is stored; formatting lets the binding show that as no
+			// selection. Mono's Binding constructor drops formattingEnabled, so it is set once more.
+			extendedGridComboBox1.DataBindings.Add(new Binding("SelectedItem", this.beraterMandantControllerBindingSource, "SelectedLand", true, DataSourceUpdateMode.OnPropertyChanged) { FormattingEnabled = true });
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using ClosedXML.Excel;
 using Microsoft.Office.Interop.Excel;
 using Torderel.Framework.Windows.Controls;
 using Torderel.Tool.DueFormulareRW.Server;
@@ -17,18 +16,17 @@ namespace Torderel.Tool.UStVa.Tests
     [Collection("Launcher")]
     public class SettingsJobTests
     {
-        /// <summary>A copy of the UStVA template with the consultant's address in the B_* ranges.</summary>
+        /// <summary>A copy of the UStVA template; the launcher leaves its consultant address (the B_* ranges) empty.</summary>
         private static string Template()
         {
             var file = Path.Combine(Path.GetTempPath(), "ustva-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var xl = new XLWorkbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx")))
-            {
-                foreach (var (name, value) in new[] { ("B_Name", "Kanzlei Berger"), ("B_Bezeichnung", "Steuerberater"), ("B_Strasse", "Lindenstraße"), ("B_LandISO", "DE"), ("B_Land", "Deutschland") })
-                    xl.DefinedNames.Single(d => d.Name == name).Ranges.First().FirstCell().Value = value;
-                xl.SaveAs(file);
-            }
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx"), file);
             return file;
         }
+
+        /// <summary>The dialog's text box bound to the controller's property.</summary>
+        private static ExtendedTextBox Box(Form dialog, string property) =>
+            Ui.All(dialog).OfType<ExtendedTextBox>().Single(b => b.DataBindings["Text"].BindingMemberInfo.BindingField == property);
 
         /// <summary>Runs a Manager job on a workbook; the dialog with the title gets the action on its own thread.</summary>
         private static object[] Run(Action<Manager, Workbook> job, string title, Action<Form> act, string range)
@@ -88,18 +86,20 @@ namespace Torderel.Tool.UStVa.Tests
         }
 
         [Fact]
-        public void ConsultantAddressOkWritesStreetAndCountryToTheRanges()
+        public void ConsultantAddressOkWritesTheEnteredAddressToTheRanges()
         {
             var values = Run((m, wb) => m.BeraterAdressdaten(wb), "Kanzleidaten bearbeiten", f =>
             {
-                Assert.Equal("Steuerberater", Ui.All(f).OfType<ExtendedComboBox>().Single(c => c.Name == "comboDatenpfad").SelectedItem);
-                Ui.Find<ExtendedTextBox>(f, "Lindenstraße").Text = "Hauptstraße";
+                Ui.All(f).OfType<ExtendedComboBox>().Single(c => c.Name == "comboDatenpfad").SelectedItem = "Steuerberater";
                 var land = Ui.All(f).OfType<ExtendedGridComboBox>().Single();
+                Assert.Null(land.SelectedItem);
                 Assert.Equal(new[] { "DE", "AT" }, land.Items.Cast<LandBezeichnung>().Select(l => l.IsoLand));
                 land.SelectedIndex = 1;
+                foreach (var (property, text) in new[] { ("StrassePostfach", "Hauptstraße"), ("Hausnummer", "12"), ("Plz", "1010"), ("Ort", "Wien"), ("TelVorwahl", "01"), ("TelAnschluss", "234567") })
+                    Box(f, property).Text = text;
                 Ui.Find<Button>(f, "OK").PerformClick();
-            }, "B_Strasse,B_LandISO,B_Land,B_IsAusland");
-            Assert.Equal(new object[] { "Hauptstraße", "AT", "Österreich", true }, values);
+            }, "B_Bezeichnung,B_Strasse,B_Hausnummer,B_AuslandsPLZ,B_Ort,B_TelVorwahl,B_TelAnschluss,B_LandISO,B_Land,B_IsAusland");
+            Assert.Equal(new object[] { "Steuerberater", "Hauptstraße", "12", "1010", "Wien", "01", "234567", "AT", "Österreich", true }, values);
         }
 
         [Fact]
@@ -107,10 +107,10 @@ namespace Torderel.Tool.UStVa.Tests
         {
             var values = Run((m, wb) => m.BeraterAdressdaten(wb), "Kanzleidaten bearbeiten", f =>
             {
-                Ui.Find<ExtendedTextBox>(f, "Lindenstraße").Text = "Hauptstraße";
+                Box(f, "StrassePostfach").Text = "Hauptstraße";
                 Ui.Find<Button>(f, "Abbrechen").PerformClick();
             }, "B_Strasse");
-            Assert.Equal(new object[] { "Lindenstraße" }, values);
+            Assert.Equal(new object[] { null }, values);
         }
     }
 }
