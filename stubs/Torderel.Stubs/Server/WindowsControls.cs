@@ -24,7 +24,7 @@ namespace Torderel.Framework.Windows.Controls
     {
         private readonly Label caption = new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft };
         private CaptionAlignment captionAlign;
-        private int captionWidth = 100;
+        private int captionWidth;
 
         protected CaptionedControl()
         {
@@ -41,7 +41,7 @@ namespace Torderel.Framework.Windows.Controls
         public bool AutoSetCaption { get; set; }
 
         /// <summary>The caption stands left of the control (the dialogs give one line of height); Top aligns its text to the top.
-        /// An empty caption takes no room.</summary>
+        /// An empty caption takes no room, nor does one without a CaptionWidth (the default).</summary>
         private void Arrange()
         {
             caption.Dock = DockStyle.Left;
@@ -62,10 +62,8 @@ namespace Torderel.Framework.Windows.Controls
         public bool ReadOnly { get => Inner.ReadOnly; set => Inner.ReadOnly = value; }
     }
 
-    public class ExtendedLabel : CaptionedControl<Label>
-    {
-        public override string Text { get => Inner.Text; set => Inner.Text = value; }
-    }
+    /// <summary>A label showing its caption.</summary>
+    public class ExtendedLabel : CaptionedControl<Label> { }
 
     public class ExtendedComboBox : CaptionedControl<ComboBox>
     {
