@@ -1,4 +1,4 @@
-// Stand-in for Excel's interop assembly (Microsoft.Office.Interop.Excel): the Application, its workbooks, macros (recorded, not run) and the printer dialog, over ClosedXML.
+// Stand-in for Excel's interop assembly (Microsoft.Office.Interop.Excel): the Application, its workbooks, macros (recorded; those whose work a job reads back done in FormMacros) and the printer dialog, over ClosedXML.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,13 +34,14 @@ namespace Microsoft.Office.Interop.Excel
     [ProgId("Excel.Application")]
     public class ApplicationClass : Application, IDisposable
     {
-        /// <summary>What each macro returns on success; every other macro returns null.</summary>
-        static readonly Dictionary<string, Func<object[], object>> MacroResults = new Dictionary<string, Func<object[], object>>(StringComparer.OrdinalIgnoreCase)
+        /// <summary>What each macro returns on success (the workbook's macros whose work a job reads back do it, FormMacros); every other macro returns null.</summary>
+        static readonly Dictionary<string, Func<Workbook, object[], object>> MacroResults = new Dictionary<string, Func<Workbook, object[], object>>(StringComparer.OrdinalIgnoreCase)
         {
-            ["Validierung"] = a => true, ["ExportViaRZ"] = a => true, ["SetMeldezeitraum"] = a => true,
-            ["MakeLink"] = a => a.Length > 1 ? Convert.ToString(a[1]) : string.Empty, // args: weg, zeitraum, date, berichtigung
+            ["Validierung"] = (wb, a) => true, ["ExportViaRZ"] = (wb, a) => true, ["SetMeldezeitraum"] = FormMacros.SetMeldezeitraum,
+            ["DoAutoImportRW"] = FormMacros.DoAutoImportRW, ["DoImportASCII"] = FormMacros.DoImportAscii,
+            ["MakeLink"] = (wb, a) => a.Length > 1 ? Convert.ToString(a[1]) : string.Empty, // args: weg, zeitraum, date, berichtigung
             // args: printer, pdf file; the workbook's macro prints the selected sheets of the calling instance (the one that just logged this call) to the file
-            ["PrintPdfDocument"] = a => { Apps.Last(x => x.MacroCalls.LastOrDefault()?.Skip(1).SequenceEqual(a) == true).ActiveWindow.SelectedSheets.Render(Convert.ToString(a[1]), 1, true, Convert.ToString(a[0])); return true; },
+            ["PrintPdfDocument"] = (wb, a) => { Apps.Last(x => x.MacroCalls.LastOrDefault()?.Skip(1).SequenceEqual(a) == true).ActiveWindow.SelectedSheets.Render(Convert.ToString(a[1]), 1, true, Convert.ToString(a[0])); return true; },
         };
         internal static readonly string[] Printers = { "Drucker 1 auf Ne01:", "PDF auf Ne02:" };
         static readonly List<ApplicationClass> Apps = new List<ApplicationClass>();
@@ -75,7 +76,7 @@ namespace Microsoft.Office.Interop.Excel
             var name = Convert.ToString(Macro);
             var wb = ActiveWorkbook ?? throw Workbook.Error("Das Makro '" + name + "' kann nicht ausgeführt werden.");
             Log(wb, name, args);
-            return MacroResults.TryGetValue(name.Substring(name.LastIndexOf('!') + 1), out var result) ? result(args) : null;
+            return MacroResults.TryGetValue(name.Substring(name.LastIndexOf('!') + 1), out var result) ? result(wb, args) : null;
         }
 
         internal void Log(Workbook wb, string name, object[] args)

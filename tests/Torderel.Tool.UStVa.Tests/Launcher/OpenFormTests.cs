@@ -25,26 +25,13 @@ namespace Torderel.Tool.UStVa.Tests
     [Collection("Launcher")]
     public class OpenFormTests
     {
-        private static readonly Type OpenFormular = typeof(MainView).Assembly.GetType("Torderel.Tool.UStVa.Workflow.OpenFormularWorkItem");
+        private static readonly Type OpenFormular = LauncherWorkbook.OpenFormular;
 
-        private static Guid Client(int k) => new Guid("1000000" + k + "-0000-4000-8000-000000000000");
+        private static Guid Client(int k) => LauncherWorkbook.Client(k);
 
-        /// <summary>A work item whose client is client k of the store.</summary>
-        private static UIWorkItem Root(int k)
-        {
-            var root = new UIWorkItem();
-            root.Services.Get<IClientInfo>(true).SetLeistung(Client(k));
-            return root;
-        }
+        private static UIWorkItem Root(int k) => LauncherWorkbook.Root(k);
 
-        private static WorkItem NewOpenFormular(UIWorkItem root, int formular, Zeitraum period)
-        {
-            var wi = root.WorkItems.AddNew(OpenFormular);
-            var client = root.Services.Get<IClientInfo>(true);
-            OpenFormular.GetProperty("Selected", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wi, new FormularMandant
-                { Consultant = client.Consultant, Client = client.Client, SddGuid = client.SddGuid, SelectedZeitraum = period, Formular = formular });
-            return wi;
-        }
+        private static WorkItem NewOpenFormular(UIWorkItem root, int formular, Zeitraum period) => LauncherWorkbook.NewOpenFormular(root, formular, period);
 
         private static List<string> Answer(MessageResult answer)
         {
@@ -76,22 +63,7 @@ namespace Torderel.Tool.UStVa.Tests
         [Fact]
         public void OkFillsTheTemplateWithTheClientsMasterData()
         {
-            var root = Root(1);
-            var period = root.Services.Get<IToolService>(true).ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "03");
-            var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) is var d && d.Length > 0 ? d : Environment.GetEnvironmentVariable("HOME"), "DUE Formulare");
-            var before = Directory.Exists(folder) ? Directory.GetFiles(folder, "UStVA_2026_*.xlsx") : new string[0];
-            // The progress dialogs are left out (Mono's WindowsFormsSynchronizationContext posts to the
-            // process's first UI thread, so a dialog on a test thread would never close); the work waits as under them.
-            root.Services.Add<IPresentationService>(new NoDialogs());
-            bool ok;
-            using (var wi = NewOpenFormular(root, 0, period))
-            {
-                wi.Run();
-                ok = (bool)OpenFormular.GetProperty("SuccessFully").GetValue(wi);
-            }
-            Assert.True(ok);
-            Excel.ApplicationClass.SaveAll();
-            var file = Directory.GetFiles(folder, "UStVA_2026_*.xlsx").Except(before).Single();
+            var file = LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "03"));
             using (var xl = new XLWorkbook(file))
             {
                 var names = new[] { "Name", "Strasse", "PLZ", "Ort", "Steuernummer", "Finanzamt", "FaStrasse", "OB_BNR", "OB_MNR", "SddGuid", "ein_tx_7", "KD_Bezeichnung" };
@@ -181,22 +153,6 @@ namespace Torderel.Tool.UStVa.Tests
             public void Run(IShellWorkspace shell) { }
             public void Activate() { }
             public void Show(ISmartPart smartPart) { }
-        }
-
-        private sealed class NoDialogs : IPresentationService
-        {
-            public bool ShowCustomerTyp2Dialog(out int typ2) { typ2 = 3; return true; }
-
-            public void CreaterProgressForm(UIWorkItem workItem) => workItem.Items.Add(new Waiting(), "ProgressForm");
-        }
-
-        private sealed class Waiting : IProgressForm
-        {
-            private readonly ManualResetEventSlim done = new ManualResetEventSlim();
-            public void SetCaption(string caption) { }
-            public void ShowDialog() => Assert.True(done.Wait(TimeSpan.FromSeconds(60)));
-            public void ShowDialog(IWin32Window owner) => ShowDialog();
-            public void Close() => done.Set();
         }
     }
 }

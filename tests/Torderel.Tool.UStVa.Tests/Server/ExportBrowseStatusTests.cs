@@ -18,32 +18,10 @@ namespace Torderel.Tool.UStVa.Tests
     /// <summary>M9 export, M10 browse (Erfassungsdialog), M11 service-overview status.</summary>
     public class ExportBrowseStatusTests
     {
-        /// <summary>A filled copy of the UStVA 2026 template: client 1001/1, May 2026, XML_SE rows (the last row is never read).</summary>
-        private static string Workbook()
-        {
-            var file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var wb = new XLWorkbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx")))
-            {
-                foreach (var n in new Dictionary<string, object> { { "OB_BNR", 1001 }, { "OB_MNR", 1 }, { "ein_tx_13", "X" } })
-                    (wb.DefinedNames.TryGetValue(n.Key, out var name) ? name : throw new ArgumentException(n.Key)).Ranges.First().FirstCell().Value = XLCellValue.FromObject(n.Value);
-                var stamm = wb.Worksheet("Stammdaten");
-                var row = stamm.LastRowUsed().RowNumber() + 1;
-                if (!wb.DefinedNames.Contains("Zeitraum")) wb.DefinedNames.Add("Zeitraum", stamm.Cell(row, 2).AsRange());
-                wb.DefinedNames.TryGetValue("Zeitraum", out var zeitraum);
-                zeitraum.Ranges.First().FirstCell().Value = "05";
-                string[][] xmlSe =
-                {
-                    new[] { "Steuernummer", "9181/815/08155" }, new[] { "Unterscheidungsnr", "0815" }, new[] { "Pruefziffer", "5" }, new[] { "Finanzamtsnummer", "9181" },
-                    new[] { "Bezirksnummer", "815" }, new[] { "Anmeldezeitraum", "05" }, new[] { "Typ", "V" }, new[] { "BeraterNameMandant", "Müller Straßenbau GmbH" },
-                    new[] { "Kennzeichen_Konsolidierung", "0" }, new[] { "Anzahl_Teilnehmer", "0" }, new[] { "BeraterName", "" }, new[] { "BeraterBerufsbez", "" },
-                    new[] { "BeraterTelefon", "" }, new[] { "Festschreibung", "N" }, new[] { "Erstellungszeitpunkt", "20260610" }, new[] { "KZ81", "12000" },
-                    new[] { "KZ83", "760" }, new[] { "Ende", "" },
-                };
-                for (var i = 0; i < xmlSe.Length; i++) { wb.Worksheet("XML_SE").Cell(i + 1, 1).Value = xmlSe[i][0]; wb.Worksheet("XML_SE").Cell(i + 1, 2).Value = xmlSe[i][1]; }
-                wb.SaveAs(file);
-            }
-            return file;
-        }
+        /// <summary>The launcher's UStVA for May 2026 of client 1001/1 with two figures typed into the form.</summary>
+        private static string Workbook() =>
+            LauncherWorkbook.Type(LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "05")),
+                ("Kz_81", 12000), ("Kz_83", 760));
 
         /// <summary>Calls the Manager on the opened workbook while every modal dialog (shown on its own STA thread) gets <paramref name="answer"/> on its thread.</summary>
         private static void Run(string file, Action<Manager, Workbook> call, Action<Form> answer)
@@ -74,10 +52,10 @@ namespace Torderel.Tool.UStVa.Tests
             var written = Assert.Single(Directory.GetFiles(folder));
             Assert.Matches(@"UStVA_1001_1_2026_05_\d{8}_\d{4}\.xml$", written);
             var bytes = File.ReadAllBytes(written);
-            Assert.Contains((byte)0xFC, bytes); // ü as one ISO-8859-1 byte
+            Assert.Contains((byte)0xDF, bytes); // ß as one ISO-8859-1 byte
             var xml = XDocument.Parse(Encoding.GetEncoding(28591).GetString(bytes)).Root;
-            Assert.Equal("Müller Straßenbau GmbH", (string)xml.Element("Mandantenname"));
-            Assert.Equal("1001", (string)xml.Element("Ordnungsbegriff").Element("Berater"));
+            Assert.Equal(new[] { "Muster Bau GmbH", "Hauptstraße 12", "1001", "9143012345678", "05" }, new[] { (string)xml.Element("Mandantenname"),
+                (string)xml.Element("Unternehmer").Element("UStrasse"), (string)xml.Element("Ordnungsbegriff").Element("Berater"), (string)xml.Element("Steuernummer"), (string)xml.Element("Anmeldezeitraum") });
             Assert.Equal(new[] { "81=12000", "83=760" }, xml.Element("Kennziffern").Elements().Select(k => k.Element("Kennziffer").Value + "=" + k.Element("Wert").Value));
         }
 
@@ -94,11 +72,14 @@ namespace Torderel.Tool.UStVa.Tests
                 ((Button)form.AcceptButton).PerformClick();
             });
 
-            Assert.Equal(18, shown.Count);
+            Assert.Equal(new[] { "9143012345678", "Mai 2026", "Muster Bau GmbH", "12000", "" },
+                new[] { "Steuernummer", "Zeitraumtext", "UName", "KZ81", "KZ86" }.Select(key => shown.Single(k => k.Key == key).Value ?? ""));
             using (var wb = new XLWorkbook(file))
             {
-                Assert.Equal("13500", wb.Worksheet("XML_SE").Cell(16, 2).GetString());
-                Assert.Equal("760", wb.Worksheet("XML_SE").Cell(17, 2).GetString());
+                var rows = wb.Worksheet("XML_SE").RowsUsed().ToDictionary(r => r.Cell(1).GetString(), r => r.Cell(2));
+                Assert.Equal("13500", rows["KZ81"].GetString());
+                Assert.True(rows["KZ83"].HasFormula);
+                Assert.Equal(760, rows["KZ83"].Value.GetNumber());
             }
         }
 

@@ -24,42 +24,10 @@ namespace Torderel.Tool.UStVa.Tests
     [Collection("RZ")]
     public class RzTransmissionTests
     {
-        private const string Guid1 = "10000001-0000-4000-8000-000000000000";
-
-        /// <summary>A copy of the template with the names set and the key/value rows on XML_SE (plus a closing row, which is never read).</summary>
-        private static string Workbook(string template, IDictionary<string, object> names, IEnumerable<string[]> xmlSe = null, IEnumerable<string[]> export = null)
-        {
-            var file = Path.Combine(Path.GetTempPath(), "rz-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, template), file);
-            using (var wb = new XLWorkbook(file))
-            {
-                foreach (var n in names) (wb.DefinedNames.TryGetValue(n.Key, out var name) ? name : throw new ArgumentException(n.Key)).Ranges.First().FirstCell().Value = XLCellValue.FromObject(n.Value);
-                var row = 1;
-                foreach (var kv in xmlSe ?? new string[0][]) { wb.Worksheet("XML_SE").Cell(row, 1).Value = kv[0]; wb.Worksheet("XML_SE").Cell(row++, 2).Value = kv[1]; }
-                wb.Worksheet("XML_SE").Cell(row, 1).Value = "Ende";
-                row = 1;
-                foreach (var r in export ?? new string[0][])
-                {
-                    for (var c = 0; c < r.Length; c++) wb.Worksheet("Export").Cell(row, c + 1).Value = r[c];
-                    row++;
-                }
-                wb.Save();
-            }
-            return file;
-        }
-
-        private static string UStVa(string steuernummer = "9181/815/08155", string kz10 = "", string kz39 = "0", string period = "ein_tx_4") =>
-            Workbook("UStVA_2026.xlsx",
-                new Dictionary<string, object> { { "OB_BNR", 1001 }, { "OB_MNR", 1 }, { "SddGuid", Guid1 }, { "SteuernummerIRW", steuernummer }, { "StatusImportdaten", "N" }, { "StatusDatenaenderung", "N" }, { period ?? "ein_tx_1", period == null ? "" : "X" } },
-                new[]
-                {
-                    new[] { "Steuernummer", steuernummer }, new[] { "Unterscheidungsnr", "0815" }, new[] { "Pruefziffer", "5" }, new[] { "Finanzamtsnummer", "9181" },
-                    new[] { "Bezirksnummer", "815" }, new[] { "Anmeldezeitraum", "02" }, new[] { "Zeitraum", "2" }, new[] { "Zeitraumtext", "Februar 2026" },
-                    new[] { "ZeitraumErstellung", "20260310093000" }, new[] { "Typ", "V" }, new[] { "BeraterNameMandant", "Muster Bau GmbH" }, new[] { "Anzahl_Teilnehmer", "1" },
-                    new[] { "BeraterName", "" }, new[] { "BeraterBerufsbez", "" }, new[] { "BeraterTelefon", "" }, new[] { "Festschreibung", "1" }, new[] { "Erstellungszeitpunkt", "2026-03-10" },
-                    new[] { "Kennzeichen_Konsolidierung", "0" }, new[] { "KZ10", kz10 }, new[] { "KZ81", "10000" }, new[] { "KZ66", "1500" }, new[] { "KZ83", "400" }, new[] { "KZ39", kz39 },
-                    new[] { "UName", "Muster Bau GmbH" },
-                });
+        /// <summary>The launcher's UStVA for February 2026 of client k, with the figures a user types into the form's Kennziffer cells.</summary>
+        private static string UStVa(int client = 1, double kz39 = 0, int? kz10 = null) =>
+            LauncherWorkbook.Type(LauncherWorkbook.Fill(client, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "02")),
+                ("Kz_81", 10000), ("Kz_66", 1500), ("Kz_39", kz39), ("Kz_83", 400), ("Kz_10", kz10));
 
         /// <summary>Runs a Manager call; a WinForms timer presses OK on every dialog that opens, messages are answered OK and collected.</summary>
         private static List<string> Run(Action<Manager, object> call, string file, out string[] newOrders)
@@ -102,9 +70,10 @@ namespace Torderel.Tool.UStVa.Tests
             Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
             var order = Assert.Single(orders);
             var xml = Content(order);
-            Assert.Equal("9181/815/08155", (string)xml.Element("Steuernummer"));
+            Assert.Equal("9143012345678", (string)xml.Element("Steuernummer"));
             Assert.Equal("02", (string)xml.Element("Anmeldezeitraum"));
-            Assert.Equal(new[] { "81=10000", "66=1500", "83=400", "39=0" },
+            Assert.Equal("Hauptstraße 12", (string)xml.Element("Unternehmer").Element("UStrasse"));
+            Assert.Equal(new[] { "81=10000", "66=1500", "39=0", "83=400" },
                 xml.Element("Kennziffern").Elements("Kennziffer_Wert").Select(k => k.Element("Kennziffer").Value + "=" + k.Element("Wert").Value));
             Assert.Equal("IRTD", XElement.Load(Path.Combine(order, "order.xml")).Element("Anwendung").Value);
             Assert.Equal("Februar 2026", Status(1, "DueUStVA_Zeit"));
@@ -114,15 +83,20 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Contains("Workbook_Speichern", macros);
         }
 
-        /// <summary>No tax number, a negative KZ39, no marked period, a tax number that doesn't end in Unterscheidungsnr + Pruefziffer.</summary>
+        /// <summary>
+        /// No tax number (client 3), a negative KZ39, no marked period, a tax number that doesn't end in Unterscheidungsnr + Pruefziffer
+        /// (as the Erfassungsdialog writes a changed one back to XML_SE).
+        /// </summary>
         [Theory]
-        [InlineData("", "0", "ein_tx_4", "TBX17463")]
-        [InlineData("9181/815/08155", "-5", "ein_tx_4", "TBX17460")]
-        [InlineData("9181/815/08155", "0", null, "TBX17449")]
-        [InlineData("9181/815/09999", "0", "ein_tx_4", "TBX17462")]
-        public void FailedCheckStopsWithItsMessageBeforeSending(string steuernummer, string kz39, string period, string message)
+        [InlineData(3, 0, null, "TBX17463")]
+        [InlineData(1, -5, null, "TBX17460")]
+        [InlineData(1, 0, "ein_tx_4", "TBX17449")]
+        [InlineData(1, 0, "XML_SE!B1", "TBX17462")]
+        public void FailedCheckStopsWithItsMessageBeforeSending(int client, double kz39, string change, string message)
         {
-            var messages = Run((m, wb) => m.ShowRZDialog(wb), UStVa(steuernummer, kz39: kz39, period: period), out var orders);
+            var file = UStVa(client, kz39);
+            if (change != null) LauncherWorkbook.Type(file, (change, change == "XML_SE!B1" ? "9143012399999" : null));
+            var messages = Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
             Assert.Equal(new[] { message }, messages);
             Assert.Empty(orders);
         }
@@ -130,7 +104,7 @@ namespace Torderel.Tool.UStVa.Tests
         [Fact]
         public void CorrectionIsSentAsCorrection()
         {
-            var file = UStVa(kz10: "1");
+            var file = UStVa(kz10: 1);
             Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
             var xml = Content(Assert.Single(orders));
             Assert.Contains(xml.Element("Kennziffern").Elements("Kennziffer_Wert"), k => k.Element("Kennziffer").Value == "10" && k.Element("Wert").Value == "1");
@@ -138,14 +112,13 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.EndsWith("\tTrue", File.ReadAllLines(file + ".macros.log").Single(l => l.Contains("\tMakeLink\t")));
         }
     
+        /// <summary>The launcher's ZM for the first quarter of 2025 of client 4, with the lines a user types into the form (a gap ends the list).</summary>
         private static string Zm() =>
-            Workbook("ZM.xlsx",
-                new Dictionary<string, object>
-                {
-                    { "OB_BNR", 1001 }, { "OB_MNR", 4 }, { "SddGuid", "10000004-0000-4000-8000-000000000000" }, { "KZAnmeldezeitraum", "01" }, { "KZBerichtigung", "0" },
-                    { "KZMandantenname", "Handel Nord GmbH" }, { "KZUmsatzsteuerID", "DE123456789" }, { "KennungRZMonatZeitraum", 41 }, { "KennungZeitraum", 1 }, { "OB_Währung", "EUR" },
-                },
-                export: new[] { new[] { "UStID", "Wert", "Art", "Berichtigung" }, new[] { "ATU12345678", "1500", "L" }, new[] { "FR12345678901", "2300", "S" }, new[] { "NL123456789B01", "800", "" }, new string[0], new[] { "BE0123456789", "99", "L" } });
+            LauncherWorkbook.Type(LauncherWorkbook.Fill(4, 2, tools => tools.ZeitraeumeQuartalsZM.Single(z => z.Year == 2025 && z.Kennziffer == "41")),
+                ("Konsolidierte ZM!A4", "ATU12345678"), ("Konsolidierte ZM!B4", 1500), ("Konsolidierte ZM!C4", "L"),
+                ("Konsolidierte ZM!A5", "FR12345678901"), ("Konsolidierte ZM!B5", 2300), ("Konsolidierte ZM!C5", "S"),
+                ("Konsolidierte ZM!A6", "NL123456789B01"), ("Konsolidierte ZM!B6", 800),
+                ("Konsolidierte ZM!A8", "BE0123456789"), ("Konsolidierte ZM!B8", 99), ("Konsolidierte ZM!C8", "L"));
 
         [Fact]
         public void ZmIsSentToTheOutboxWithItsStatus()
@@ -155,11 +128,12 @@ namespace Torderel.Tool.UStVa.Tests
             var order = Assert.Single(orders);
             var xml = Content(order);
             Assert.Equal("DE123456789", (string)xml.Element("Ust-ID_Unternehmer"));
-            Assert.Equal("01", (string)xml.Element("Anmeldezeitraum"));
+            Assert.Equal("41", (string)xml.Element("Anmeldezeitraum"));
             Assert.Equal(new[] { "ATU12345678|1500|L", "FR12345678901|2300|S", "NL123456789B01|800| " },
                 xml.Element("Meldungen").Elements().Select(r => r.Element("Ust-ID_Nummer").Value + "|" + r.Element("Ust-ID_Wert").Value + "|" + r.Element("Ust-ID_Art").Value));
-            Assert.Equal("IRTZ", XElement.Load(Path.Combine(order, "order.xml")).Element("Anwendung").Value);
-            Assert.Equal("1. Quartal 2026", Status(4, "DueZM_Zeit"));
+            var orderXml = XElement.Load(Path.Combine(order, "order.xml"));
+            Assert.Equal(new[] { "IRTZ", "2025", "41" }, new[] { orderXml.Element("Anwendung").Value, orderXml.Element("Ordnungsbegriff").Element("Jahr").Value, orderXml.Element("Ordnungsbegriff").Element("Ob5").Value });
+            Assert.Equal("1. Quartal 2025", Status(4, "DueZM_Zeit"));
             Assert.Equal("RZ", Status(4, "DueZM_Weg"));
         }
 
