@@ -81,7 +81,14 @@ namespace Torderel.Tool.DueFormulareRW.Server
         [UsedImplicitly]
         public void BringWindowToFront(int hwnd)
         {
-            SetForegroundWindow(new IntPtr(hwnd));
+            try
+            {
+                SetForegroundWindow(new IntPtr(hwnd));
+            }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
+            {
+                // No user32 (Mono): the window stays where it is.
+            }
         }
 
         [UsedImplicitly]
