@@ -9,6 +9,9 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using ClosedXML.Excel;
+using DocumentFormat.OpenXml.CustomProperties;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.VariantTypes;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -42,7 +45,19 @@ namespace Microsoft.Office.Interop.Excel
         public DocumentProperties CustomDocumentProperties => new DocumentProperties(Xl.CustomProperties);
 
         public void RunAutoMacros(XlRunAutoMacro Which) => app.Log(this, "Auto_" + Which.ToString().Substring(6), new object[0]);
-        public void Save() => Xl.SaveAs(FullName);
+        /// <summary>Saves; ClosedXML writes a text property that parses as a number as a number, so the text ones are written again as text.</summary>
+        public void Save()
+        {
+            Xl.SaveAs(FullName);
+            var texts = Xl.CustomProperties.Where(p => p.Value is string).ToDictionary(p => p.Name, p => (string)p.Value);
+            if (texts.Count == 0) return;
+            using (var doc = SpreadsheetDocument.Open(FullName, true))
+                foreach (var property in doc.CustomFilePropertiesPart.Properties.Elements<CustomDocumentProperty>().Where(p => texts.ContainsKey(p.Name)))
+                {
+                    property.RemoveAllChildren();
+                    property.AppendChild(new VTLPWSTR(texts[property.Name]));
+                }
+        }
 
         public void SaveAs(object Filename)
         {

@@ -129,6 +129,8 @@ namespace Torderel.Tool.UStVa.Tests
                 Assert.Equal(0, extension.Execute(1, null));
                 using (var document = (IDocument)new OfficeContext(excel).CalcApplication.ActiveDocument)
                     Assert.Equal("NativeDocMacroEnabled", document.MetaData["999933"]);
+                workbook.Save();
+                using (var xl = new XLWorkbook(workbook.FullName)) Assert.Equal<object>("42", xl.CustomProperty("Mandant").Value);
             }
             finally { excel.Quit(); File.Delete(workbook.FullName); }
         }
