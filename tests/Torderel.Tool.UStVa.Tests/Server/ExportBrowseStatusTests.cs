@@ -57,7 +57,7 @@ namespace Torderel.Tool.UStVa.Tests
             {
                 var excel = new ApplicationClass();
                 var workbook = excel.Workbooks.Open(file);
-                try { call(new Manager(), workbook); }
+                try { Ui.Within(() => call(new Manager(), workbook)); }
                 finally { workbook.Close(true); excel.Quit(); }
             }
         }

@@ -42,7 +42,7 @@ namespace Torderel.Tool.UStVa.Tests
         {
             var excel = new ApplicationClass();
             var workbook = OpenWorkbook(excel);
-            try { Assert.False(new Manager().CheckSecurity(workbook)); }
+            try { Assert.False(Ui.Within(() => new Manager().CheckSecurity(workbook))); }
             finally { excel.Quit(); File.Delete(workbook.FullName); }
         }
 

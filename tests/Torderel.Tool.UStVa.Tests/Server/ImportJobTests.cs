@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Microsoft.Office.Interop.Excel;
@@ -35,18 +34,10 @@ namespace Torderel.Tool.UStVa.Tests
             }
             var excel = new ApplicationClass();
             var workbook = excel.Workbooks.Open(file);
-            var job = new Thread(() => new Manager().ImportSingleUstVaNew(workbook, 1));
-            job.SetApartmentState(ApartmentState.STA);
-            job.Start();
-            Form dialog = null;
-            for (var i = 0; i < 300 && dialog == null && job.IsAlive; i++)
-            {
-                Thread.Sleep(100);
-                dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Datenimport" && f.Visible);
-            }
-            Assert.NotNull(dialog);
-            dialog.Invoke(new Action(() => Ui.All(dialog).OfType<Button>().First(b => b.Text == "OK").PerformClick()));
-            Assert.True(job.Join(TimeSpan.FromSeconds(60)), "the import did not end");
+            // OK once the dialog shows the workbook's client (Berater, Mandant).
+            Ui.Answer(() => new Manager().ImportSingleUstVaNew(workbook, 1), "Datenimport",
+                f => Ui.All(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(),
+                f => new[] { "txtBerater", "txtMandant" }.All(n => f.Controls.Find(n, true).Single().Text != ""));
             workbook.Close(true);
             excel.Quit();
 

@@ -35,7 +35,7 @@ namespace Torderel.Tool.UStVa.Tests
             try
             {
                 File.Delete(Target);
-                new Manager().CreatePdf(workbook);
+                Ui.Within(() => new Manager().CreatePdf(workbook));
                 Assert.True(File.GetLastWriteTime(Target) >= started);
                 using (var pdf = PdfReader.Open(Target, PdfDocumentOpenMode.Import))
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Microsoft.Office.Interop.Excel;
@@ -65,21 +64,8 @@ namespace Torderel.Tool.UStVa.Tests
         }
 
         /// <summary>Runs Manager.ShowPrintDialog and hands the dialog, once shown, to answer (on the dialog's thread).</summary>
-        private static void ShowPrintDialog(Workbook workbook, Action<Form> answer)
-        {
-            var job = new Thread(() => new Manager().ShowPrintDialog(workbook));
-            job.SetApartmentState(ApartmentState.STA);
-            job.Start();
-            Form dialog = null;
-            for (var i = 0; i < 300 && dialog == null && job.IsAlive; i++)
-            {
-                Thread.Sleep(100);
-                dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Drucken" && f.Visible);
-            }
-            Assert.NotNull(dialog);
-            dialog.Invoke(new Action(() => answer(dialog)));
-            Assert.True(job.Join(TimeSpan.FromSeconds(60)), "the print job did not end");
-        }
+        private static void ShowPrintDialog(Workbook workbook, Action<Form> answer) =>
+            Ui.Answer(() => new Manager().ShowPrintDialog(workbook), "Drucken", answer);
 
         [Fact]
         public void OkPrintsTheCheckedSheetsTwiceWithTheTaxNumberWithoutSeparators()

@@ -76,9 +76,8 @@ namespace Torderel.Tool.UStVa.Tests
             var excel = new ApplicationClass();
             try
             {
-                timer.Start();
                 var workbook = excel.Workbooks.Open(file);
-                call(new Manager(), workbook);
+                Ui.Within(() => { timer.Start(); call(new Manager(), workbook); timer.Stop(); });
             }
             finally
             {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Microsoft.Office.Interop.Excel;
@@ -37,29 +36,7 @@ namespace Torderel.Tool.UStVa.Tests
             var workbook = excel.Workbooks.Open(Template());
             try
             {
-                Exception failure = null;
-                var thread = new Thread(() =>
-                {
-                    try { job(new Manager(), workbook); }
-                    catch (Exception ex) { failure = ex; }
-                });
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                Form dialog = null;
-                for (var i = 0; i < 300 && dialog == null && thread.IsAlive; i++)
-                {
-                    Thread.Sleep(100);
-                    try { dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible); }
-                    catch (InvalidOperationException) { }
-                }
-                Assert.NotNull(dialog);
-                dialog.Invoke(new Action(() =>
-                {
-                    try { act(dialog); }
-                    catch { dialog.Close(); throw; }
-                }));
-                Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "the dialog did not close");
-                Assert.Null(failure);
+                Ui.Answer(() => job(new Manager(), workbook), title, act);
                 return range.Split(',').Select(r => excel.Range[r].Value).ToArray();
             }
             finally { excel.Quit(); File.Delete(workbook.FullName); }
