@@ -63,17 +63,17 @@ namespace Torderel.Tool.UStVa.Tests
         public void BrowseShowsTheKennziffernAndWritesChangedValuesBackOnOk()
         {
             var file = Workbook();
-            List<KennzifferMap> shown = null;
+            string[] shown = null;
             Run(file, (m, wb) => m.Browse(wb), form =>
             {
                 var grid = form.Controls.OfType<DataGridView>().Single();
-                shown = (List<KennzifferMap>)grid.DataSource;
-                shown.Single(k => k.Key == "KZ81").Value = "13500";
+                var list = (List<KennzifferMap>)grid.DataSource;
+                shown = new[] { "Steuernummer", "Zeitraumtext", "UName", "KZ81", "KZ86" }.Select(key => list.Single(k => k.Key == key).Value ?? "").ToArray();
+                list.Single(k => k.Key == "KZ81").Value = "13500";
                 ((Button)form.AcceptButton).PerformClick();
             });
 
-            Assert.Equal(new[] { "9143012345678", "Mai 2026", "Muster Bau GmbH", "12000", "" },
-                new[] { "Steuernummer", "Zeitraumtext", "UName", "KZ81", "KZ86" }.Select(key => shown.Single(k => k.Key == key).Value ?? ""));
+            Assert.Equal(new[] { "9143012345678", "Mai 2026", "Muster Bau GmbH", "12000", "" }, shown);
             using (var wb = new XLWorkbook(file))
             {
                 var rows = wb.Worksheet("XML_SE").RowsUsed().ToDictionary(r => r.Cell(1).GetString(), r => r.Cell(2));

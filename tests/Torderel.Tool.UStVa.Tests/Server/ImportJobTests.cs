@@ -17,37 +17,45 @@ namespace Torderel.Tool.UStVa.Tests
     /// <summary>M5: the import of the UStVA figures (Manager.ImportSingleUstVaNew) and the import table rules (Import.MakeRwImport).</summary>
     public class ImportJobTests
     {
-        [Fact]
-        public void OkFromAccountingDataFillsSheetImportAndRunsTheImportMacro()
+        /// <summary>M5 on the launcher's UStVA for January 2026 of client 1001/1: the figures of the accounting data (through sheet Import)
+        /// or of a file of Kennziffer/value pairs go into the form's Kennziffer cells.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void OkImportsTheFiguresIntoTheFormsKennzifferCells(bool fromFile)
         {
-            var dir = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            var file = Path.Combine(dir, "form.xlsx");
-            using (var xl = new XLWorkbook(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx")))
-            {
-                Func<string, IXLCell> cell = n => xl.DefinedName(n).Ranges.First().FirstCell();
-                cell("OB_BNR").Value = 1001;
-                cell("OB_MNR").Value = 1;
-                cell("SddGuid").Value = "10000001-0000-4000-8000-000000000000";
-                cell("ein_tx_1").Value = "X"; // January
-                xl.SaveAs(file);
-            }
+            var file = LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "01"));
+            var pairs = Path.Combine(Path.GetTempPath(), "kz-" + Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(pairs, new[] { "81;12000", "66;980,50", "83;1300" });
             var excel = new ApplicationClass();
             var workbook = excel.Workbooks.Open(file);
             // OK once the dialog shows the workbook's client (Berater, Mandant).
-            Ui.Answer(() => new Manager().ImportSingleUstVaNew(workbook, 1), "Datenimport",
-                f => Ui.All(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(),
+            Ui.Answer(() => new Manager().ImportSingleUstVaNew(workbook, 1), "Datenimport", f =>
+                {
+                    if (fromFile)
+                    {
+                        Ui.All(f).OfType<RadioButton>().Single(b => b.Name == "rbAscii").Checked = true;
+                        f.Controls.Find("txtFolderAscii", true).Single().Text = pairs;
+                    }
+                    Ui.All(f).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                },
                 f => new[] { "txtBerater", "txtMandant" }.All(n => f.Controls.Find(n, true).Single().Text != ""));
             workbook.Close(true);
             excel.Quit();
 
             using (var xl = new XLWorkbook(file))
             {
-                var rows = xl.Worksheet("Import").RangeUsed().Rows().Select(r => r.Cell(1).GetString() + "=" + r.Cell(2).GetString()).ToList();
-                Assert.Equal("ZName=Muster Bau GmbH", rows[0]);
-                Assert.Equal(new[] { "Kz_81=25000", "Kz_86=2000", "Kz_66=" + 1830.5m, "Kz_83=" + 3059.5m, "X1=4750", "X2=140", "X5=4890" }, rows.Skip(6));
+                var figures = new[] { "Kz_81", "Kz_66", "Kz_83", "Kz_X1" }.Select(n => xl.DefinedName(n).Ranges.First().FirstCell().GetString());
+                Assert.Equal(fromFile ? new[] { "12000", "" + 980.5, "1300", "" } : new[] { "25000", "" + 1830.5, "" + 3059.5, "4750" }, figures);
+                if (!fromFile)
+                {
+                    var rows = xl.Worksheet("Import").RangeUsed().Rows().Select(r => r.Cell(1).GetString() + "=" + r.Cell(2).GetString()).ToList();
+                    Assert.Equal("ZName=Muster Bau GmbH", rows[0]);
+                    Assert.Equal(new[] { "Kz_81=25000", "Kz_86=2000", "Kz_66=" + 1830.5m, "Kz_83=" + 3059.5m, "X1=4750", "X2=140", "X5=4890" }, rows.Skip(6));
+                }
             }
-            Assert.Equal(new[] { "DoAutoImportRW\t1" }, File.ReadAllLines(file + ".macros.log").Select(l => l.Substring(l.IndexOf('\t') + 1)));
+            Assert.Equal(new[] { fromFile ? "DoImportASCII\t" + pairs + "\t1\tFalse" : "DoAutoImportRW\t1" },
+                File.ReadAllLines(file + ".macros.log").Select(l => l.Substring(l.IndexOf('\t') + 1)));
         }
 
         /// <summary>Answers the accounting commands of one period: pool data, lock state and Nuko release.</summary>

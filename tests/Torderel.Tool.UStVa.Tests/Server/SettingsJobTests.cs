@@ -15,13 +15,8 @@ namespace Torderel.Tool.UStVa.Tests
     [Collection("Launcher")]
     public class SettingsJobTests
     {
-        /// <summary>A copy of the UStVA template; the launcher leaves its consultant address (the B_* ranges) empty.</summary>
-        private static string Template()
-        {
-            var file = Path.Combine(Path.GetTempPath(), "ustva-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UStVA_2026.xlsx"), file);
-            return file;
-        }
+        /// <summary>The launcher's UStVA of client 1001/1; it leaves the consultant address (the B_* ranges) empty.</summary>
+        private static string Template() => LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "11"));
 
         /// <summary>The dialog's text box bound to the controller's property.</summary>
         private static ExtendedTextBox Box(Form dialog, string property) =>
