@@ -326,8 +326,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 					if (key.StartsWith("KZ", StringComparison.OrdinalIgnoreCase))
 					{
 						AddKennziffer(key, value, sbkz);
-						// Only KZ39 and KZ96 are also kept in the lookup, because ShowRzDialog
-						// checks their values; every other KZ row goes only into the XML fragment.
+						// Only KZ39 and KZ96 (checked by ShowRzDialog) and KZ10 (Berichtigung) are also
+						// kept in the lookup; every other KZ row goes only into the XML fragment.
 						if (key == "KZ39" || key == "KZ96" || key == "KZ10")
 						{
 							kennziffern.Add(key.Trim().ToLowerInvariant(), value);
