@@ -40,8 +40,8 @@ namespace Microsoft.Office.Interop.Excel
             ["Validierung"] = (wb, a) => true, ["ExportViaRZ"] = (wb, a) => true, ["SetMeldezeitraum"] = FormMacros.SetMeldezeitraum,
             ["DoAutoImportRW"] = FormMacros.DoAutoImportRW, ["DoImportASCII"] = FormMacros.DoImportAscii,
             ["MakeLink"] = (wb, a) => a.Length > 1 ? Convert.ToString(a[1]) : string.Empty, // args: weg, zeitraum, date, berichtigung
-            // args: printer, pdf file; the workbook's macro prints the selected sheets of the calling instance (the one that just logged this call) to the file
-            ["PrintPdfDocument"] = (wb, a) => { Apps.Last(x => x.MacroCalls.LastOrDefault()?.Skip(1).SequenceEqual(a) == true).ActiveWindow.SelectedSheets.Render(Convert.ToString(a[1]), 1, true, Convert.ToString(a[0])); return true; },
+            // args: printer, pdf file; the workbook's macro prints its selected sheets to the file
+            ["PrintPdfDocument"] = (wb, a) => { wb.Window.SelectedSheets.Render(Convert.ToString(a[1]), 1, true, Convert.ToString(a[0])); return true; },
         };
         internal static readonly string[] Printers = { "Drucker 1 auf Ne01:", "PDF auf Ne02:" };
         static readonly List<ApplicationClass> Apps = new List<ApplicationClass>();

@@ -87,14 +87,14 @@ namespace Torderel.Tool.UStVa.Tests
         /// (as the Erfassungsdialog writes a changed one back to XML_SE; checked when sending, after the GoBD question on the typed figures).
         /// </summary>
         [Theory]
-        [InlineData(3, 0, null, "TBX17463")]
-        [InlineData(1, -5, null, "TBX17460")]
-        [InlineData(1, 0, "ein_tx_4", "TBX17449")]
-        [InlineData(1, 0, "XML_SE!B1", "TBX17479,TBX17462")]
-        public void FailedCheckStopsWithItsMessageBeforeSending(int client, double kz39, string change, string message)
+        [InlineData(3, 0, null, null, "TBX17463")]
+        [InlineData(1, -5, null, null, "TBX17460")]
+        [InlineData(1, 0, "ein_tx_4", null, "TBX17449")]
+        [InlineData(1, 0, "XML_SE!B1", "9143012399999", "TBX17479,TBX17462")]
+        public void FailedCheckStopsWithItsMessageBeforeSending(int client, double kz39, string cell, string typed, string message)
         {
             var file = UStVa(client, kz39);
-            if (change != null) LauncherWorkbook.Type(file, (change, change == "XML_SE!B1" ? "9143012399999" : null));
+            if (cell != null) LauncherWorkbook.Type(file, (cell, typed));
             var messages = Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
             Assert.Equal(message.Split(','), messages);
             Assert.Empty(orders);
