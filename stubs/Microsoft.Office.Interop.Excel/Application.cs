@@ -139,8 +139,13 @@ namespace Microsoft.Office.Interop.Excel
             return Opened(new Workbook(app, xl, file));
         }
 
-        /// <summary>Opens an existing workbook in place; it is saved back to the same file.</summary>
-        public Workbook Open(string Filename) => Opened(new Workbook(app, new XLWorkbook(Filename), Path.GetFullPath(Filename)));
+        /// <summary>Opens an existing workbook in place, its formulas computed as Excel does on opening; it is saved back to the same file.</summary>
+        public Workbook Open(string Filename)
+        {
+            var xl = new XLWorkbook(Filename);
+            xl.RecalculateAllFormulas();
+            return Opened(new Workbook(app, xl, Path.GetFullPath(Filename)));
+        }
 
         Workbook Opened(Workbook wb)
         {

@@ -35,17 +35,27 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
-        /// <summary>DoAutoImportRW(index): the Kennziffer/value rows of sheet Import ("Kz_81", "X1", ...) into the form.</summary>
-        internal static object DoAutoImportRW(Workbook wb, object[] args) =>
-            Import(wb, (wb.Worksheets["Import"].Xl.RangeUsed()?.Rows() ?? Enumerable.Empty<IXLRangeRow>())
-                .Select(r => new[] { r.Cell(1).GetString(), r.Cell(2).GetString() }));
+        /// <summary>
+        /// DoAutoImportRW(index): the Kennziffer/value rows of sheet Import ("Kz_81", "X1", ...) into the form; its row
+        /// Festschreibung (1 locked) gives the lock status.
+        /// </summary>
+        internal static object DoAutoImportRW(Workbook wb, object[] args)
+        {
+            var rows = (wb.Worksheets["Import"].Xl.RangeUsed()?.Rows() ?? Enumerable.Empty<IXLRangeRow>())
+                .Select(r => new[] { r.Cell(1).GetString(), r.Cell(2).GetString() }).ToList();
+            var locked = rows.FirstOrDefault(r => Workbook.Eq(r[0], "Festschreibung"))?[1].Trim();
+            return Import(wb, rows, locked == null ? null : locked == "1" ? "J" : "N");
+        }
 
-        /// <summary>DoImportASCII(file, index, ...): one "Kennziffer;Wert" pair a line of the text file into the form.</summary>
+        /// <summary>DoImportASCII(file, index, ...): one "Kennziffer;Wert" pair a line of the text file into the form; the file has no lock status.</summary>
         internal static object DoImportAscii(Workbook wb, object[] args) =>
-            Import(wb, File.ReadAllLines(Convert.ToString(args[0])).Select(l => l.Split(';')).Where(p => p.Length >= 2));
+            Import(wb, File.ReadAllLines(Convert.ToString(args[0])).Select(l => l.Split(';')).Where(p => p.Length >= 2), null);
 
-        /// <summary>Each pair whose Kennziffer the form has (the cell named "Kz_81", "Kz_X1", ...) sets that cell, a number where it reads as one.</summary>
-        static object Import(Workbook wb, IEnumerable<string[]> pairs)
+        /// <summary>
+        /// Each pair whose Kennziffer the form has (the cell named "Kz_81", "Kz_X1", ...) sets that cell, a number where it reads as one.
+        /// The status the GoBD check reads: imported, the lock status ("J"/"N", empty when unknown), not changed since.
+        /// </summary>
+        static object Import(Workbook wb, IEnumerable<string[]> pairs, string festschreibung)
         {
             foreach (var pair in pairs)
             {
@@ -55,6 +65,9 @@ namespace Microsoft.Office.Interop.Excel
                 var value = pair[1].Trim();
                 wb.Range[name].Value = double.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out var number) ? (object)number : value;
             }
+            wb.Range["StatusImportdaten"].Value = "J";
+            wb.Range["StatusFestschreibung"].Value = festschreibung;
+            wb.Range["StatusDatenaenderung"].Value = "N";
             return true;
         }
     }

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ClosedXML.Excel;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
 using Torderel.Framework.Messages;
 using Torderel.Framework.PresentationModel;
 using Torderel.Framework.WorkItemModel;
@@ -86,6 +88,22 @@ namespace Torderel.Tool.UStVa.Tests
                 }
                 wb.Save();
             }
+            return file;
+        }
+
+        /// <summary>Empties the stored results of the formula cells, as tools that write .xlsx without computing them save a workbook.</summary>
+        public static string WithoutResults(string file)
+        {
+            using (var doc = SpreadsheetDocument.Open(file, true))
+                foreach (var part in doc.WorkbookPart.WorksheetParts)
+                {
+                    foreach (var cell in part.Worksheet.Descendants<Cell>().Where(c => c.CellFormula != null))
+                    {
+                        cell.CellValue = new CellValue();
+                        cell.DataType = null;
+                    }
+                    part.Worksheet.Save();
+                }
             return file;
         }
 

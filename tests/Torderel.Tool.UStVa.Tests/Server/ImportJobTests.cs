@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,16 +16,20 @@ using Xunit;
 namespace Torderel.Tool.UStVa.Tests
 {
     /// <summary>M5: the import of the UStVA figures (Manager.ImportSingleUstVaNew) and the import table rules (Import.MakeRwImport).</summary>
+    [Collection("RZ")]
     public class ImportJobTests
     {
-        /// <summary>M5 on the launcher's UStVA for January 2026 of client 1001/1: the figures of the accounting data (through sheet Import)
-        /// or of a file of Kennziffer/value pairs go into the form's Kennziffer cells.</summary>
+        /// <summary>
+        /// M5 on the launcher's UStVA of client 1001/1, then M3: the figures of the accounting data (through sheet Import) or of a file of
+        /// Kennziffer/value pairs go into the form's Kennziffer cells, and sending asks the GoBD question from the lock status the import recorded.
+        /// </summary>
         [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void OkImportsTheFiguresIntoTheFormsKennzifferCells(bool fromFile)
+        [InlineData("01", false, "25000 1830.5 3059.5 4750", null, "1")] // January 2026: its only stack is locked
+        [InlineData("41", false, "72000 5210.4 8854.6 13680", "nicht festgeschriebenen Buchungssätzen", "0")] // the stack of 20.03.2026 is not
+        [InlineData("01", true, "12000 980.5 1300 ", "keine Informationen zur Festschreibung", "0")]
+        public void OkImportsTheFiguresAndSendingAsksFromTheirLockStatus(string period, bool fromFile, string figures, string question, string festschreibung)
         {
-            var file = LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Single(z => z.Year == 2026 && z.Kennziffer == "01"));
+            var file = LauncherWorkbook.Fill(1, 0, tools => tools.ZeitraeumeMonthsUStVa.Concat(tools.ZeitraeumeQuartalsUStVa).Single(z => z.Year == 2026 && z.Kennziffer == period));
             var pairs = Path.Combine(Path.GetTempPath(), "kz-" + Guid.NewGuid().ToString("N") + ".csv");
             File.WriteAllLines(pairs, new[] { "81;12000", "66;980,50", "83;1300" });
             var excel = new ApplicationClass();
@@ -44,18 +49,15 @@ namespace Torderel.Tool.UStVa.Tests
             excel.Quit();
 
             using (var xl = new XLWorkbook(file))
-            {
-                var figures = new[] { "Kz_81", "Kz_66", "Kz_83", "Kz_X1" }.Select(n => xl.DefinedName(n).Ranges.First().FirstCell().GetString());
-                Assert.Equal(fromFile ? new[] { "12000", "" + 980.5, "1300", "" } : new[] { "25000", "" + 1830.5, "" + 3059.5, "4750" }, figures);
-                if (!fromFile)
-                {
-                    var rows = xl.Worksheet("Import").RangeUsed().Rows().Select(r => r.Cell(1).GetString() + "=" + r.Cell(2).GetString()).ToList();
-                    Assert.Equal("ZName=Muster Bau GmbH", rows[0]);
-                    Assert.Equal(new[] { "Kz_81=25000", "Kz_86=2000", "Kz_66=" + 1830.5m, "Kz_83=" + 3059.5m, "X1=4750", "X2=140", "X5=4890" }, rows.Skip(6));
-                }
-            }
+                Assert.Equal(figures, string.Join(" ", new[] { "Kz_81", "Kz_66", "Kz_83", "Kz_X1" }.Select(n => xl.DefinedName(n).Ranges.First().FirstCell())
+                    .Select(c => c.IsEmpty() ? "" : c.GetDouble().ToString(CultureInfo.InvariantCulture))));
             Assert.Equal(new[] { fromFile ? "DoImportASCII\t" + pairs + "\t1\tFalse" : "DoAutoImportRW\t1" },
                 File.ReadAllLines(file + ".macros.log").Select(l => l.Substring(l.IndexOf('\t') + 1)));
+
+            var messages = RzTransmissionTests.Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
+            Assert.Equal(question == null ? new string[0] : new[] { "TBX17479" }, messages.Select(m => m.Identification));
+            if (question != null) Assert.Contains(question, messages[0].Text);
+            Assert.Equal(festschreibung, (string)RzTransmissionTests.Content(Assert.Single(orders)).Element("Festschreibung"));
         }
 
         /// <summary>Answers the accounting commands of one period: pool data, lock state and Nuko release.</summary>

@@ -30,11 +30,11 @@ namespace Torderel.Tool.UStVa.Tests
                 ("Kz_81", 10000), ("Kz_66", 1500), ("Kz_39", kz39), ("Kz_83", 400), ("Kz_10", kz10));
 
         /// <summary>Runs a Manager call; a WinForms timer presses OK on every dialog that opens, messages are answered OK and collected.</summary>
-        private static List<string> Run(Action<Manager, object> call, string file, out string[] newOrders)
+        internal static List<IMessageObject> Run(Action<Manager, object> call, string file, out string[] newOrders)
         {
-            var messages = new List<string>();
+            var messages = new List<IMessageObject>();
             var before = Directory.Exists(CCManager.Outbox) ? Directory.GetDirectories(CCManager.Outbox) : new string[0];
-            MessageManager.Responder = m => { messages.Add(m.Identification); return MessageResult.OK; };
+            MessageManager.Responder = m => { messages.Add(m); return MessageResult.OK; };
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
@@ -57,7 +57,7 @@ namespace Torderel.Tool.UStVa.Tests
             return messages;
         }
 
-        private static XElement Content(string order) => XElement.Parse(File.ReadAllText(Path.Combine(order, "daten1.xml")).Trim('\uFEFF'), System.Xml.Linq.LoadOptions.PreserveWhitespace);
+        internal static XElement Content(string order) => XElement.Parse(File.ReadAllText(Path.Combine(order, "daten1.xml")).Trim('\uFEFF'), System.Xml.Linq.LoadOptions.PreserveWhitespace);
 
         private static string Status(int leistung, string name) =>
             new LUEClient().BrowseLeistungen("Where Dienstleistung_Id=" + leistung).Tables["Dienstleistungsstatus"].Select("Name='" + name + "'").Select(r => (string)r["Wert"]).FirstOrDefault();
@@ -96,7 +96,7 @@ namespace Torderel.Tool.UStVa.Tests
             var file = UStVa(client, kz39);
             if (cell != null) LauncherWorkbook.Type(file, (cell, typed));
             var messages = Run((m, wb) => m.ShowRZDialog(wb), file, out var orders);
-            Assert.Equal(message.Split(','), messages);
+            Assert.Equal(message.Split(','), messages.Select(m => m.Identification));
             Assert.Empty(orders);
         }
 
@@ -122,7 +122,8 @@ namespace Torderel.Tool.UStVa.Tests
         [Fact]
         public void ZmIsSentToTheOutboxWithItsStatus()
         {
-            var file = Zm();
+            // Saved as by a tool that stores formulas without their results: the Export rows are computed on opening.
+            var file = LauncherWorkbook.WithoutResults(Zm());
             Run((m, wb) => m.ShowRZDialogZm(wb), file, out var orders);
             var order = Assert.Single(orders);
             var xml = Content(order);
