@@ -49,8 +49,16 @@ namespace Torderel.Tool.UStVa.Tests
             excel.Quit();
 
             using (var xl = new XLWorkbook(file))
+            {
                 Assert.Equal(figures, string.Join(" ", new[] { "Kz_81", "Kz_66", "Kz_83", "Kz_X1" }.Select(n => xl.DefinedName(n).Ranges.First().FirstCell())
                     .Select(c => c.IsEmpty() ? "" : c.GetDouble().ToString(CultureInfo.InvariantCulture))));
+                if (period == "01" && !fromFile)
+                {
+                    var rows = xl.Worksheet("Import").RangeUsed().Rows().Select(r => r.Cell(1).GetString() + "=" + r.Cell(2).GetString()).ToList();
+                    Assert.Equal("ZName=Muster Bau GmbH", rows[0]);
+                    Assert.Equal(new[] { "Kz_81=25000", "Kz_86=2000", "Kz_66=" + 1830.5m, "Kz_83=" + 3059.5m, "X1=4750", "X2=140", "X5=4890" }, rows.Skip(6));
+                }
+            }
             Assert.Equal(new[] { fromFile ? "DoImportASCII\t" + pairs + "\t1\tFalse" : "DoAutoImportRW\t1" },
                 File.ReadAllLines(file + ".macros.log").Select(l => l.Substring(l.IndexOf('\t') + 1)));
 
