@@ -68,34 +68,38 @@ namespace Torderel.Inst.Contract.V1_0
                     // set while child roots are asked, so their upward lookups stop short of the
                     // root.
                     SddHelper.rootAlreadyNavigated = true;
-
-                    // Any property whose type has a public GetCollection method counts as a child
-                    // root. Property values that are lists are skipped.
-                    foreach (PropertyInfo pi in source.GetType().GetProperties())
+                    try
                     {
-                        MethodInfo getCollectionMethod = pi.PropertyType.GetMethod("GetCollection");
-
-                        if (getCollectionMethod != null)
+                        // Any property whose type has a public GetCollection method counts as a child
+                        // root. Property values that are lists are skipped.
+                        foreach (PropertyInfo pi in source.GetType().GetProperties())
                         {
-                            object childRoot = pi.GetValue(source, null);
+                            MethodInfo getCollectionMethod = pi.PropertyType.GetMethod("GetCollection");
 
-                            if (childRoot != null && !(childRoot is IList))
+                            if (getCollectionMethod != null)
                             {
-                                object[] parameters = new object[] { key };
-                                // The first child root that returns a non-null collection wins.
-                                // Property order decides which one that is.
-                                collection = (IList)getCollectionMethod.Invoke(childRoot, parameters);
+                                object childRoot = pi.GetValue(source, null);
 
-                                if (collection != null)
+                                if (childRoot != null && !(childRoot is IList))
                                 {
-                                    break;
+                                    object[] parameters = new object[] { key };
+                                    // The first child root that returns a non-null collection wins.
+                                    // Property order decides which one that is.
+                                    collection = (IList)getCollectionMethod.Invoke(childRoot, parameters);
+
+                                    if (collection != null)
+                                    {
+                                        break;
+                                    }
                                 }
                             }
                         }
                     }
-                    // The flag is reset after the scan. If Invoke throws, the reset is skipped and
-                    // the flag stays set for this thread.
-                    SddHelper.rootAlreadyNavigated = false;
+                    finally
+                    {
+                        // The flag is reset after the scan, also when Invoke throws.
+                        SddHelper.rootAlreadyNavigated = false;
+                    }
                 }
             }
             
@@ -601,7 +605,12 @@ namespace Torderel.Inst.Contract.V1_0
 
             von = vonList.ToArray();
 
-            // An empty collection throws here, because von[0] does not exist.
+            // An empty collection has no periods to compare, so it counts as consistent.
+            if (von.Length == 0)
+            {
+                return retVal;
+            }
+
             if (!von[0].HasValue)
             {
                 von[0] = new DateTime?(DateTime.MinValue);
