@@ -227,7 +227,7 @@ namespace Torderel.Tool.UStVA
 		[System.ComponentModel.TypeConverter(typeof(DataelementValueTypeConverter))]
 		public string Postfach {
 			get {
-				if (this.Item != null && typeof(string) == this.Item.GetType()) {
+				if (this.Item != null && this.ItemElementName == ItemChoiceType.Postfach) {
 					return this.Item;
 				}
 				return null;
@@ -248,7 +248,7 @@ namespace Torderel.Tool.UStVA
 		[System.ComponentModel.TypeConverter(typeof(DataelementValueTypeConverter))]
 		public string Strasse {
 			get {
-				if (this.Item != null && typeof(string) == this.Item.GetType()) {
+				if (this.Item != null && this.ItemElementName == ItemChoiceType.Strasse) {
 					return this.Item;
 				}
 				return null;
