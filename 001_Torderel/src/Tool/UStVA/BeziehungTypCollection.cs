@@ -570,7 +570,7 @@ SddHelper.CheckPeriod( this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis )
          for (int i = 0; i < this.Count; i++)
          {
              if (SddHelper.CheckPeriod(this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis) &&
-                 MandantID == this[i].Mandant.ID)
+                 this[i].Mandant != null && MandantID == this[i].Mandant.ID)
              {
                  BeziehungTypResult.Add(this[i]);
              }
@@ -585,7 +585,7 @@ SddHelper.CheckPeriod( this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis )
          for (int i = 0; i < this.Count; i++)
          {
              if (SddHelper.CheckPeriod(this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis) &&
-                 this[i].Mandant.Individuell != null && IndividuellID == this[i].Mandant.Individuell.ID)
+                 this[i].Mandant != null && this[i].Mandant.Individuell != null && IndividuellID == this[i].Mandant.Individuell.ID)
              {
                  BeziehungTypResult.Add(this[i]);
              }
@@ -1262,7 +1262,7 @@ SddHelper.CheckPeriod( this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis )
          for (int i = 0; i < this.Count; i++)
          {
              if (SddHelper.CheckPeriod(this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis) &&
-                 IstID == this[i].Individuell.IstID)
+                 this[i].Individuell != null && IstID == this[i].Individuell.IstID)
              {
                  BeziehungTypResult.Add(this[i]);
              }
@@ -1277,7 +1277,7 @@ SddHelper.CheckPeriod( this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis )
          for (int i = 0; i < this.Count; i++)
          {
              if (SddHelper.CheckPeriod(this[i].DatumVon, this[i].DatumBis, DatumVon, DatumBis) &&
-                 HatID == this[i].Individuell.HatID)
+                 this[i].Individuell != null && HatID == this[i].Individuell.HatID)
              {
                  BeziehungTypResult.Add(this[i]);
              }
