@@ -45,59 +45,61 @@ namespace Torderel.Tool.UStVa.Business
             set {
                 if ((value != this.Item)) {
                     this.itemField = value;
-                    if ((typeof(BrowseBeziehungKurzinformationAnsprechpartner) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationAnsprechpartner)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationBetriebsinhaber) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationBetriebsinhaber)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationBetriebsstaette) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationBetriebsstaette)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationBevollmaechtigterVermoegensverwalter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationBevollmaechtigterVermoegensverwalter)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationEheaehnlicherLebenspartner) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationEheaehnlicherLebenspartner)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationEhegatte) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationEhegatte)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationEingetragenerLebenspartner) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationEingetragenerLebenspartner)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationGeschaeftsPartner) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationGeschaeftsPartner)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationGesellschafter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationGesellschafter)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationGesetzlicherVertreter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationGesetzlicherVertreter)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationIndividuell) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationIndividuell)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationKind) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationKind)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationMandant) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationMandant)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationParteiKraftAmtes) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationParteiKraftAmtes)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationRechtsanwalt) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationRechtsanwalt)(value)).Parent = this;
-                    }
-                    if ((typeof(BrowseBeziehungKurzinformationVertretungsbevollmaechtigter) == value.GetType())) {
-                        ((BrowseBeziehungKurzinformationVertretungsbevollmaechtigter)(value)).Parent = this;
+                    if ((value != null)) {
+                        if ((typeof(BrowseBeziehungKurzinformationAnsprechpartner) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationAnsprechpartner)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationBetriebsinhaber) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationBetriebsinhaber)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationBetriebsstaette) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationBetriebsstaette)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationBevollmaechtigterVermoegensverwalter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationBevollmaechtigterVermoegensverwalter)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationEheaehnlicherLebenspartner) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationEheaehnlicherLebenspartner)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationEhegatte) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationEhegatte)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationEingetragenerLebenspartner) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationEingetragenerLebenspartner)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationEmpfangsbevollmaechtigter)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationGeschaeftsPartner) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationGeschaeftsPartner)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationGesellschafter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationGesellschafter)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationGesetzlicherVertreter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationGesetzlicherVertreter)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationIndividuell) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationIndividuell)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationKind) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationKind)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationMandant) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationMandant)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationMitwirkungsBevollmaechtigter)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationParteiKraftAmtes) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationParteiKraftAmtes)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationRechtsanwalt) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationRechtsanwalt)(value)).Parent = this;
+                        }
+                        if ((typeof(BrowseBeziehungKurzinformationVertretungsbevollmaechtigter) == value.GetType())) {
+                            ((BrowseBeziehungKurzinformationVertretungsbevollmaechtigter)(value)).Parent = this;
+                        }
                     }
                     this.NotifyPropertyChanged("Item");
                 }
