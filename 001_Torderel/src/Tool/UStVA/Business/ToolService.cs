@@ -73,7 +73,7 @@ namespace Torderel.Tool.UStVa.Business
         {
             // templateModus is zero-based while Template.Modus is one-based, so a caller passing 0
             // selects the template with Modus 1.
-            var templList = templates.Find(t => t.Modus == templateModus+1);
+            var templList = templates == null ? null : templates.Find(t => t.Modus == templateModus+1);
             if (templList != null)
             {
                 var y = selectedZeitraum.Year;
