@@ -36,6 +36,7 @@ namespace Torderel.Tool.UStVA {
             this.istIndividuellField = 0;
         }
         
+        [System.Xml.Serialization.XmlAttributeAttribute()]
         [SddFieldInfo(DeId="462", Description="Datenelement 462", ShortHandExpression="KBEZ10", Style=SddFieldStyleEnum.ElementAttribute)]
         [Torderel.Framework.Dataelements.Dataelement(462, "Torderel.Tool.UStVA")]
         [System.ComponentModel.TypeConverter(typeof(Torderel.Framework.Dataelements.DataelementValueTypeConverter))]
