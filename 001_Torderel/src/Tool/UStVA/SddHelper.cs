@@ -562,10 +562,10 @@ namespace Torderel.Tool.UStVA
                                 // Remove element (and all sub elements).
                                 List<AktionTyp> aktionTypesToDelete = new List<AktionTyp>();
                                 // Undo removes every action of the same type at or below the key.
-                                // StartsWith also matches sibling keys that only share a prefix.
+                                // Only the key itself and paths continuing it after '.' or '[' match.
                                 foreach (AktionTyp aktionType in aktionTypes)
                                 {
-                                    if (aktionType.Selektor.StartsWith(key) && typ == aktionType.Typ)
+                                    if ((aktionType.Selektor == key || aktionType.Selektor.StartsWith(key + ".") || aktionType.Selektor.StartsWith(key + "[")) && typ == aktionType.Typ)
                                     {
                                         aktionTypesToDelete.Add(aktionType);
                                     }
