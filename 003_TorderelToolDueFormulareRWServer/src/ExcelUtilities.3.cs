@@ -28,7 +28,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 // active sheet.
                 var selectedSheets = activeWindow.SelectedSheets;
                 // print on a single file
-                selectedSheets.PrintOut(PrToFileName: filename, Collate: true);
+                selectedSheets.PrintOut(PrintToFile: true, PrToFileName: filename, Collate: true);
                 NAR(selectedSheets);
                 NAR(activeWindow);
             }
