@@ -55,6 +55,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 foreach (DataRow dr in ds2.Tables["Kennziffer_Wert"].Rows)
                 {
                     var i = Convert.ToInt32(dr[0]);
+                    val = "";
                     switch (i)
                     {
                         case 36:
@@ -78,8 +79,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                                 break;
                             }
                         // The tax for codes 81, 89, 86 and 93 comes from pseudo values X1, X3, X2
-                        // and X4. If the lookup fails, val keeps the previous row's value, or
-                        // stays empty if there was none.
+                        // and X4. If the lookup fails, val stays empty.
                         case 81:
                             {
                                 try
