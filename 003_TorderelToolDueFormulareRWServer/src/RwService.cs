@@ -226,6 +226,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 }
 
                 DataTable dataTable = irwContext.GetData(Properties.Irw.Environment);
+                if (dataTable == null)
+                {
+                    return new List<string>();
+                }
 
                 // The first column of each environment row is taken as a data path.
                 return (from row in dataTable.Rows.Cast<DataRow>() select row[0].ToString()).ToList();
