@@ -105,13 +105,14 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
     {
       using(Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this))
       {
+        if(this.printService == null)
+          return;
         foreach(ExtendedCheckBox cb in this.checkboxs)
         {
           ((SheetItem)cb.Tag).IsChecked = cb.Checked;
         }
         this.printObject.Count = (int)this.numericUpDown1.Value;
-        if(this.extendedCheckBox1.Checked)
-          this.printObject.SteuerNrOhneBool = true;
+        this.printObject.SteuerNrOhneBool = this.extendedCheckBox1.Checked;
       }
     }
 
