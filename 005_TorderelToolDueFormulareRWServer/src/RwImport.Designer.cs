@@ -121,7 +121,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
 						return;
 					}
 
-					this.Controller.Ordnungsbegriff.Datenpfad = this.comboDatenpfad.SelectedItem.ToString();
+					if (this.comboDatenpfad.SelectedItem != null)
+					{
+						this.Controller.Ordnungsbegriff.Datenpfad = this.comboDatenpfad.SelectedItem.ToString();
+					}
 
 					this.Controller.Ordnungsbegriff.WjBeginn = srv.GetWjBeginn(this.Controller.Ordnungsbegriff, this.Controller.Zeitraum, false);
 
