@@ -144,6 +144,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                     catch (Exception)
                     {
                         globalPdfSavePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TORDEREL", "T0000174");
+                        Directory.CreateDirectory(globalPdfSavePath);
                         // globalPdfSavePath wieder schreiben
                         settings.SetSetting("GobdPdfPath", globalPdfSavePath);
                     }
