@@ -238,8 +238,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 			var items = new List<Item>();
 
-			// Stops before the upper bound, so the last row of the array is never read.
-			for ( int x = start; x < upperBoundRows; x++ )
+			// Runs up to and including the upper bound, so the last row of the array is read too.
+			for ( int x = start; x <= upperBoundRows; x++ )
 			{
 				var dataItem = data[x, 3];
 
