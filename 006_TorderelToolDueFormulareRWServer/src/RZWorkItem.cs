@@ -190,8 +190,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				// The last five characters of the cleaned tax number must equal Unterscheidungsnr
 				// followed by Pruefziffer; e.g. "2181508150" ends in "08150", so it matches
 				// Unterscheidungsnr "0815" with Pruefziffer "0". A number shorter than five
-				// characters makes Substring throw.
-				if (steuNr.Substring(steuNr.Length - 5) != (GetKennziffern("Unterscheidungsnr") + GetKennziffern("Pruefziffer")))
+				// characters is reported as inconsistent.
+				if (steuNr.Length < 5 || steuNr.Substring(steuNr.Length - 5) != (GetKennziffern("Unterscheidungsnr") + GetKennziffern("Pruefziffer")))
 				{
 					var mes = MessageManager.CreateMessageObject("TBX17462");
 					mes.Identification = "TBX17462";
@@ -316,8 +316,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				var values = excelBusinessLayer.ReadWorksheetValues("XML_SE");
 				var kz23x = false;
 				XElement bkz23 = null;
-				// The upper bound is excluded, so the last row of the sheet is never read.
-				for (var i = values.GetLowerBound(0); i < values.GetUpperBound(0); i++)
+				// The upper bound is included, so the last row of the sheet is read as well.
+				for (var i = values.GetLowerBound(0); i <= values.GetUpperBound(0); i++)
 				{
 					var pos = values.GetLowerBound(1);
 					var key = (values[i, pos] ?? string.Empty).ToString();
