@@ -48,31 +48,35 @@ namespace Torderel.Tool.UStVA
                 {
                     // Set before the descent so that any GetCollection reached through the child
                     // objects stops at the root instead of recursing back down; reset below once
-                    // the loop ends.
+                    // the loop ends, also when a child throws.
                     rootAlreadyNavigated = true;
-
-                    foreach (var info in source.GetType().GetProperties())
+                    try
                     {
-                        // Objekt hat GetCollection Methode (IDataObject, CollectionBase)
-                        var method = info.PropertyType.GetMethod("GetCollection");
-                        if (method != null)
+                        foreach (var info in source.GetType().GetProperties())
                         {
-                            var property = info.GetValue(source, null);
-                            if (property != null)
-                                if (!(property is IList)) // Keine Collections
-                                {
-                                    var arguments = new object[] { key };
-                                    // The first non-null result wins, so the order of
-                                    // GetProperties decides which child answers when more than one
-                                    // holds the key.
-                                    collection = (IList)method.Invoke(property, arguments);
-                                    if (collection != null)
-                                        break;
-                                }
+                            // Objekt hat GetCollection Methode (IDataObject, CollectionBase)
+                            var method = info.PropertyType.GetMethod("GetCollection");
+                            if (method != null)
+                            {
+                                var property = info.GetValue(source, null);
+                                if (property != null)
+                                    if (!(property is IList)) // Keine Collections
+                                    {
+                                        var arguments = new object[] { key };
+                                        // The first non-null result wins, so the order of
+                                        // GetProperties decides which child answers when more than one
+                                        // holds the key.
+                                        collection = (IList)method.Invoke(property, arguments);
+                                        if (collection != null)
+                                            break;
+                                    }
+                            }
                         }
                     }
-
-                    rootAlreadyNavigated = false;
+                    finally
+                    {
+                        rootAlreadyNavigated = false;
+                    }
                 }
 
             return collection;
