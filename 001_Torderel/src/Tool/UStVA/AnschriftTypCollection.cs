@@ -37,7 +37,7 @@ namespace Torderel.Tool.UStVA
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;

@@ -38,7 +38,7 @@ namespace Torderel.Tool.UStVA
 			get { return (BankverbindungsTypVerwendungszweck)Items[idx]; }
 			set 
 			{ 
-				Items[idx] = value;
+				base[idx] = value;
 				if (value != null) value.Parent = this; 
 			}
 		}

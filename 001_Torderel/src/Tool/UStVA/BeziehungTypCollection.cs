@@ -56,7 +56,7 @@ namespace Torderel.Tool.UStVA
       public BeziehungTyp this[int idx]
       {
           get { return Items[idx]; }
-          set { Items[idx] = value;
+          set { base[idx] = value;
           if (value != null)
           {
               value.Parent = this;

@@ -35,7 +35,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {
@@ -182,7 +182,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {
@@ -329,7 +329,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {
@@ -476,7 +476,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {
@@ -623,7 +623,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {
@@ -770,7 +770,7 @@ namespace Torderel.Tool.UStVA
         
             set
             { 
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                 {

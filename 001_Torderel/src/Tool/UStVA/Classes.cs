@@ -32,7 +32,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -146,7 +146,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -260,7 +260,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -374,7 +374,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -488,7 +488,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -590,7 +590,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -681,7 +681,7 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }

@@ -33,7 +33,7 @@ namespace Torderel.Tool.UStVA
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                 {
                     value.Parent = this;

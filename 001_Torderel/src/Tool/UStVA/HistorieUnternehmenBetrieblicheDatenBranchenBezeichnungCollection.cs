@@ -30,7 +30,7 @@ namespace Torderel.Tool.UStVA
 			get { return this.Items[idx]; }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }

@@ -27,7 +27,7 @@ namespace Torderel.Tool.UStVA {
         return this.Items[idx];
       }
       set {
-        this.Items[idx] = value;
+        base[idx] = value;
         if (value != null) {
           value.Parent = this;
         }

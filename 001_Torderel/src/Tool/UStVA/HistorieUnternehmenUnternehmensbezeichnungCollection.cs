@@ -41,7 +41,7 @@ namespace Torderel.Tool.UStVA {
 		}
 		set
 		{
-			Items[idx] = value;
+			base[idx] = value;
 			if( value != null )
 			{
 				value.Parent = this;

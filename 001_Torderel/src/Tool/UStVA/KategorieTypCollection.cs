@@ -28,7 +28,7 @@ namespace Torderel.Tool.UStVA
             get { return Items[idx]; }
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }

@@ -39,7 +39,7 @@ namespace Torderel.Tool.UStVA
 
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
 
                 if (null != value)
                 {

@@ -53,11 +53,11 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                // Writes Items directly and bypasses BindingList.SetItem, so no ListChanged event
-                // is raised and neither the new nor the replaced item goes through
-                // ManageObjectState. A null value is stored without a Parent assignment. Assigning
-                // through the base indexer or IList goes through SetItem and sets no Parent.
-                this.Items[idx] = value;
+                // Goes through BindingList.SetItem, so ListChanged is raised, but neither the new nor
+                // the replaced item goes through ManageObjectState. A null value is stored without a
+                // Parent assignment. Assigning through IList also goes through SetItem and sets no
+                // Parent.
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -457,9 +457,9 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                // Bypasses SetItem, so no ListChanged event is raised and no ManageObjectState
-                // call is made.
-                this.Items[idx] = value;
+                // Goes through SetItem, so ListChanged is raised; no ManageObjectState call is
+                // made.
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -644,9 +644,9 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                // Bypasses SetItem, so no ListChanged event is raised and no ManageObjectState
-                // call is made.
-                this.Items[idx] = value;
+                // Goes through SetItem, so ListChanged is raised; no ManageObjectState call is
+                // made.
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -818,9 +818,9 @@ namespace Torderel.Tool.UStVA {
                 return this.Items[idx];
             }
             set {
-                // Bypasses SetItem, so no ListChanged event is raised and no ManageObjectState
-                // call is made.
-                this.Items[idx] = value;
+                // Goes through SetItem, so ListChanged is raised; no ManageObjectState call is
+                // made.
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }

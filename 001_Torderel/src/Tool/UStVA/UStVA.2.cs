@@ -30,7 +30,7 @@ namespace Torderel.Tool.UStVA
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null) { value.Parent = this; }
             }
         }
@@ -142,7 +142,7 @@ namespace Torderel.Tool.UStVA
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null) { value.Parent = this; }
             }
         }

@@ -26,7 +26,7 @@ namespace Torderel.Inst.Contract.V1_0 {
 				return this.Items[idx];
 			}
 			set {
-				this.Items[idx] = value;
+				base[idx] = value;
 				if (null != value) {
 					value.Parent = this;
 				}

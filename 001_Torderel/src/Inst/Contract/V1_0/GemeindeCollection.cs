@@ -23,7 +23,7 @@ namespace Torderel.Inst.Contract.V1_0
       public Gemeinde this[int idx]
       {
          get { return Items[idx]; }
-         set { Items[idx] = value; if (value != null) value.Parent = this; }
+         set { base[idx] = value; if (value != null) value.Parent = this; }
       }
 
       private Sdd.BusinessCore.Interfaces.DataObjects.IDataObject _parent;

@@ -450,7 +450,7 @@ namespace Torderel.Inst.Contract.V1_0 {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }
@@ -540,7 +540,7 @@ namespace Torderel.Inst.Contract.V1_0 {
                 return this.Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null)) {
                     value.Parent = this;
                 }

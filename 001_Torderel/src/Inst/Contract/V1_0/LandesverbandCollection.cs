@@ -60,7 +60,7 @@ namespace Torderel.Inst.Contract.V1_0
             }
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
 
                 if (value != null)
                     value.Parent = this;

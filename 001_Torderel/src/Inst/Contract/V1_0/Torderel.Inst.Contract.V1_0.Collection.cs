@@ -26,7 +26,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (Beitragssatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -123,7 +123,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (Umlagesatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -220,7 +220,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (Erstattungssatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -317,7 +317,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (UmeSatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -414,7 +414,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (KrkDetailFiliale)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -498,7 +498,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (Grundsteuersatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -595,7 +595,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (Gewerbesteuersatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -692,7 +692,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (HoechstverdienstSatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }
@@ -789,7 +789,7 @@ namespace Torderel.Inst.Contract.V1_0
                 return (MindestverdienstSatz)Items[idx];
             }
             set {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }

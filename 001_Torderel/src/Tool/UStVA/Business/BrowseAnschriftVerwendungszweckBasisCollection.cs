@@ -25,7 +25,7 @@ namespace Torderel.Tool.UStVa.Business
 		public BrowseAnschriftVerwendungszweckBasis this[int idx] {
 			get { return this.Items[idx]; }
 			set { 
-				this.Items[idx] = value; 
+				base[idx] = value; 
 				if(value != null) {
 					value.Parent = this;
 				}

@@ -51,7 +51,7 @@ namespace Torderel.Tool.UStVa.Business
             get { return Items[idx]; }
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                     value.Parent = this;
             }

@@ -35,7 +35,7 @@ namespace Torderel.Tool.UStVa.Business
             get => Items[idx];
             set
             {
-                Items[idx] = value;
+                base[idx] = value;
                 if (value != null)
                 {
                     value.Parent = this;

@@ -23,7 +23,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -128,7 +128,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -218,7 +218,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -308,7 +308,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -383,7 +383,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -474,7 +474,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
@@ -549,7 +549,7 @@ namespace Torderel.Tool.UStVa.Business
             }
             set
             {
-                this.Items[idx] = value;
+                base[idx] = value;
                 if ((value != null))
                 {
                     value.Parent = this;
