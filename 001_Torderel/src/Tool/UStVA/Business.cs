@@ -149,7 +149,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<byte?> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }
@@ -296,7 +296,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }
@@ -443,7 +443,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }
@@ -590,7 +590,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }
@@ -737,7 +737,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }
@@ -884,7 +884,7 @@ namespace Torderel.Tool.UStVA
         
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }

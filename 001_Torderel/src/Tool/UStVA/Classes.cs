@@ -768,7 +768,7 @@ namespace Torderel.Tool.UStVA {
         }
         
         public System.Collections.Generic.IList<decimal?> GetValues() {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
     }
 }

@@ -145,7 +145,7 @@ namespace Torderel.Tool.UStVA
 
         public System.Collections.Generic.IList<System.Nullable<decimal>> GetValues()
         {
-            return this.GetValues(new System.Nullable<System.DateTime>(System.DateTime.Now.Date), new System.Nullable<System.DateTime>(System.DateTime.Now.Date));
+            return this.GetValues(new System.Nullable<System.DateTime>(System.DateTime.Now.Date), new System.Nullable<System.DateTime>(System.DateTime.MaxValue.Date));
         }
     }
 }

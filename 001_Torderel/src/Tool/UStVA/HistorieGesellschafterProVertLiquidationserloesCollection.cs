@@ -205,7 +205,7 @@ namespace Torderel.Tool.UStVA {
 	/// <returns>All Value objects valid today. If none are valid null.</returns>
     public IList<System.Nullable<System.Decimal>> GetValues()
 	{
-		return GetValues(new System.Nullable<System.DateTime>(System.DateTime.Now.Date), new System.Nullable<System.DateTime>(System.DateTime.Now.Date));
+		return GetValues(new System.Nullable<System.DateTime>(System.DateTime.Now.Date), new System.Nullable<System.DateTime>(System.DateTime.MaxValue.Date));
 	}
 
 }

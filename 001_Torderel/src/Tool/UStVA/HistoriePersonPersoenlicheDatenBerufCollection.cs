@@ -169,7 +169,7 @@ namespace Torderel.Tool.UStVA
 
         public IList<string> GetValues()
         {
-            return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+            return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
         }
 
     }

@@ -171,7 +171,7 @@ namespace Torderel.Tool.UStVA
 		/// <returns>1				eine Liste der Werte</returns>
 		public System.Collections.Generic.IList<System.String> GetValues()
 		{
-			return GetValues(DateTime.Now.Date, DateTime.Now.Date);
+			return GetValues(DateTime.Now.Date, DateTime.MaxValue.Date);
 		}
     }
 }
