@@ -143,6 +143,12 @@ namespace Torderel.Tool.UStVa.Tests
                 "1|leer|||66|123.45",
                 "54|Umsatzsteuer||||19000",
             }, Rows(table));
+
+            // 86 without its pseudo value X2 gets no tax, not the tax of 81 before it.
+            var figures = "<Kennziffer_Wert><Kennziffer>81</Kennziffer><Wert>1000</Wert></Kennziffer_Wert>" +
+                "<Kennziffer_Wert><Kennziffer>86</Kennziffer><Wert>500</Wert></Kennziffer_Wert>" +
+                "<Pseudo_Kennziffer_Wert><Pseudo_Kennziffer>X1</Pseudo_Kennziffer><Wert>19000</Wert></Pseudo_Kennziffer_Wert>";
+            Assert.Contains("1|leer|86|500||", Rows(new Import(new UIWorkItem(), new Accounting { Figures = figures }).MakeRwImport(Client(), Quarter, 1, 1)));
         }
     }
 }
