@@ -71,6 +71,14 @@ namespace Torderel.Tool.UStVa.Tests
         }
 
         [Fact]
+        public void TheLastRowOfTheSheetIsRead()
+        {
+            var (_, files, _) = CreatePdf(4, (1, 1, "Konsolidierung"), (1, 10, "Teil 1"), (1, 20, "Ende"), (4, 11, "Hauptbetrieb"), (10, 3, "81"), (10, 11, 1000));
+
+            Assert.Equal(new[] { "Nr=1 Bezeichnung=Hauptbetrieb 81:1000" }, Blocks(files["Konsolidierung.xml"]));
+        }
+
+        [Fact]
         public void BuildVersion0ReadsTheOldLayout()
         {
             // blocks every 4 columns from K, Zeitraum in row 5, data from row 7, the tax column's value 1 row lower
