@@ -83,7 +83,7 @@ namespace Torderel.Tool.UStVa.Tests
         }
 
         /// <summary>
-        /// No tax number (client 3), a negative KZ39, no marked period, a tax number that doesn't end in Unterscheidungsnr + Pruefziffer
+        /// No tax number (client 3), a negative KZ39, no marked period, a tax number that doesn't end in Unterscheidungsnr + Pruefziffer or is shorter than they are
         /// (as the Erfassungsdialog writes a changed one back to XML_SE; checked when sending, after the GoBD question on the typed figures).
         /// </summary>
         [Theory]
@@ -91,6 +91,7 @@ namespace Torderel.Tool.UStVa.Tests
         [InlineData(1, -5, null, null, "TBX17460")]
         [InlineData(1, 0, "ein_tx_4", null, "TBX17449")]
         [InlineData(1, 0, "XML_SE!B1", "9143012399999", "TBX17479,TBX17462")]
+        [InlineData(1, 0, "XML_SE!B1", "1234", "TBX17479,TBX17462")]
         public void FailedCheckStopsWithItsMessageBeforeSending(int client, double kz39, string cell, string typed, string message)
         {
             var file = UStVa(client, kz39);
