@@ -1,6 +1,6 @@
 // Stand-in for the maker's tax number manager (Torderel.Framework.BusinessParts.TaxNumberManager) and resource data
 // manager (Torderel.Framework.ResourceDataModel): only the contracts that SddService.ReadValues and BeraterAdressdaten
-// name. Reading master data into a form (opening a form, L4) needs their implementations; the launcher's other jobs do not.
+// name. Reading master data into a form (opening a form) needs their implementations; the launcher's other jobs do not.
 namespace Torderel.Framework.BusinessParts.TaxNumberManager
 {
     public interface ITaxNumberCheckResult

@@ -24,11 +24,11 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>The launcher's jobs L2, L3, L5, L6 and L8, each through the code the user's action runs.</summary>
+    /// <summary>The launcher's jobs (client, form and period, settings, help, the -applauncher start), each through the code the user's action runs.</summary>
     [Collection("Launcher")]
     public class LauncherJobTests
     {
-        /// <summary>L2: the chosen Leistung becomes the client of the launcher.</summary>
+        /// <summary>The chosen Leistung becomes the client of the launcher.</summary>
         [Fact]
         public void ChooseClientTakesTheChosenLeistung()
         {
@@ -45,7 +45,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Equal(new object[] { "Mustermann, Erika", 1001, 2, 1 }, new object[] { client.ClientName, client.Consultant, client.Client, client.Typ });
         }
 
-        /// <summary>L2: without Leistungen the user is told so (TBX17412) and no client is chosen.</summary>
+        /// <summary>Without Leistungen the user is told so (TBX17412) and no client is chosen.</summary>
         [Fact]
         public void ChooseClientWithoutLeistungenGivesTBX17412()
         {
@@ -58,7 +58,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Equal(new[] { "TBX17412" }, shown);
         }
 
-        /// <summary>L3: the form switches the periods; each preset to the previous period; OK hands the choice to "MainForm.Ok".</summary>
+        /// <summary>The form switches the periods; each preset to the previous period; OK hands the choice to "MainForm.Ok".</summary>
         [Fact]
         public void FormChoiceSwitchesThePeriodsAndOkHandsThemOn()
         {
@@ -90,7 +90,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Same(tool.ActiveYearZM, ok.Received.SelectedZeitraum);
         }
 
-        /// <summary>L5: the Optionen page saves StartDde and SaveFormularSetting for the next start; reset clears them.</summary>
+        /// <summary>The Optionen page saves StartDde and SaveFormularSetting for the next start; reset clears them.</summary>
         [Fact]
         public void SettingsAreSavedForTheNextStartAndResetClearsThem()
         {
@@ -117,7 +117,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.False(read().StartDde || read().SaveFormularSetting);
         }
 
-        /// <summary>L6: the help items execute their links, Info lists the components of PAK07230, Service opens the service contact.</summary>
+        /// <summary>The help items execute their links, Info lists the components of PAK07230, Service opens the service contact.</summary>
         [Fact]
         public void HelpItemsAct()
         {
@@ -143,7 +143,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Equal(new[] { "Rückruf" }, contacts().Skip(contactsBefore));
         }
 
-        /// <summary>L8: the client GUID after "-applauncher" is looked up in the Leistungen; one without a Leistung ends the program silently.</summary>
+        /// <summary>The client GUID after "-applauncher" is looked up in the Leistungen; one without a Leistung ends the program silently.</summary>
         [Fact]
         public void AppLauncherStartWithoutLeistungEndsSilently()
         {

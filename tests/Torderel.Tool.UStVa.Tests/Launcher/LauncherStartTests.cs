@@ -14,7 +14,7 @@ namespace Torderel.Tool.UStVa.Tests
             typeof(MainView).Assembly.GetType("Torderel.Tool.UStVa.Launcher.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic)
                 .Invoke(null, new object[] { args });
 
-        /// <summary>L1: Program.Main opens the shell window with its menu and the main view in it.</summary>
+        /// <summary>Program.Main opens the shell window with its menu and the main view in it.</summary>
         [Fact]
         public void StartShowsTheMainViewInTheShell()
         {
@@ -23,7 +23,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.NotNull(shell.MainMenuStrip);
         }
 
-        /// <summary>L7: File.Exit closes the shell and ends the program.</summary>
+        /// <summary>File.Exit closes the shell and ends the program.</summary>
         [Fact]
         public void FileExitEndsTheProgram()
         {

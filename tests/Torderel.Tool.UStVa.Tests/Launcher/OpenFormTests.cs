@@ -21,7 +21,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>L4: OK opens the chosen form filled with the client's master data, and the rules on the way.</summary>
+    /// <summary>OK opens the chosen form filled with the client's master data, and the rules on the way.</summary>
     [Collection("Launcher")]
     public class OpenFormTests
     {
@@ -59,7 +59,7 @@ namespace Torderel.Tool.UStVa.Tests
             Assert.Equal(new[] { "TBX17401", "TBX17407" }, shown);
         }
 
-        /// <summary>L4: for a company client and a UStVA month the new workbook holds its master data, the consultant's address and the period.</summary>
+        /// <summary>For a company client and a UStVA month the new workbook holds its master data, the consultant's address and the period.</summary>
         [Fact]
         public void OkFillsTheTemplateWithTheClientsMasterData()
         {

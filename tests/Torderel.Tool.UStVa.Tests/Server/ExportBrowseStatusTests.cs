@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>M9 export, M10 browse (Erfassungsdialog), M11 service-overview status.</summary>
+    /// <summary>Export, browse (Erfassungsdialog) and the service-overview status.</summary>
     public class ExportBrowseStatusTests
     {
         /// <summary>The launcher's UStVA for May 2026 of client 1001/1 with two figures typed into the form.</summary>

@@ -15,12 +15,12 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>M5: the import of the UStVA figures (Manager.ImportSingleUstVaNew) and the import table rules (Import.MakeRwImport).</summary>
+    /// <summary>The import of the UStVA figures (Manager.ImportSingleUstVaNew) and the import table rules (Import.MakeRwImport).</summary>
     [Collection("RZ")]
     public class ImportJobTests
     {
         /// <summary>
-        /// M5 on the launcher's UStVA of client 1001/1, then M3: the figures of the accounting data (through sheet Import) or of a file of
+        /// The import into the launcher's UStVA of client 1001/1, then sending: the figures of the accounting data (through sheet Import) or of a file of
         /// Kennziffer/value pairs go into the form's Kennziffer cells, and sending asks the GoBD question from the lock status the import recorded.
         /// </summary>
         [Theory]

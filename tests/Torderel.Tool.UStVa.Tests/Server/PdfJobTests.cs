@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>M7: Manager.CreatePdf prints the form to a PDF and embeds the Konsolidierung sheet's data as XML.</summary>
+    /// <summary>Manager.CreatePdf prints the form to a PDF and embeds the Konsolidierung sheet's data as XML.</summary>
     public class PdfJobTests
     {
         private static readonly string Target = Path.Combine(new Settings().ReadGobdPdfPath(), "Spezial.pdf");

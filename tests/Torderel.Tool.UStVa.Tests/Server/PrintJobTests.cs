@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>M2: the print dialog (Manager.ShowPrintDialog) and the print rules below it.</summary>
+    /// <summary>The print dialog (Manager.ShowPrintDialog) and the print rules below it.</summary>
     public class PrintJobTests
     {
         private const string TaxNumber = "123/456-78901";

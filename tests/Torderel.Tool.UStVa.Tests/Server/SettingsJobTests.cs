@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Torderel.Tool.UStVa.Tests
 {
-    /// <summary>M6 settings dialog and M8 consultant address data, called through Manager as the workbook's VBA does.</summary>
+    /// <summary>The settings dialog and the consultant address data, called through Manager as the workbook's VBA does.</summary>
     /// <remarks>In the launcher's collection: its settings dialog has the same title.</remarks>
     [Collection("Launcher")]
     public class SettingsJobTests
