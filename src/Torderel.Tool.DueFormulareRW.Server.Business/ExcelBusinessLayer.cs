@@ -485,13 +485,13 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 var printer = rk.GetValueNames().ToList().Find(item => string.Equals(item, newPrinter, StringComparison.OrdinalIgnoreCase));
                 if (printer != null)
                 {
-                    String DasNetz =
+                    String port =
                         ((string)(rk.GetValue(printer))).Split(',').Last();
                     // The word joining printer and port follows the active printer name: " on " if
                     // it has it, otherwise " auf ".
                     if (!strActivePrinter.Contains(" on "))
-                        return printer + " auf " + DasNetz;
-                    return printer + " on " + DasNetz;
+                        return printer + " auf " + port;
+                    return printer + " on " + port;
                 }
             }
 

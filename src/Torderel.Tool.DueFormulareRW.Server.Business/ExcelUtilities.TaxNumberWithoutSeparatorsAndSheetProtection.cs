@@ -54,15 +54,15 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             }
         }
 
-        public void SheetProtection(bool UND_OBEN, string worksheet)
+        public void SheetProtection(bool ein, string worksheet)
         {
-            dynamic oAct = GetWorksheet(worksheet);
+            dynamic sheet = GetWorksheet(worksheet);
 
-            if (oAct == null)
+            if (sheet == null)
                 throw new NotSupportedException("Auf das Arbeitsblatt " + worksheet + " konnte nicht zugegriffen werden.");
 
             // Throws when the sheet cannot be resolved.
-            SheetProtection(UND_OBEN, oAct);
+            SheetProtection(ein, sheet);
         }
   } // end of class ExcelUtilities
 } // end of namespace Torderel.Tool.DueFormulareRW.Server.Business

@@ -113,8 +113,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             string zeitraumtyp = zeitraum.Key.Contains("Quartal") ? "Quartal" : "Monat";
             // The first cell of the first row holds an XML string. It is read back into a DataSet,
             // so an empty result throws here.
-            var zeitraumId = rwService.GetData(ord.Berater, ord.Mandant, ord.WjBeginn, ord.Datenpfad, string.Format(Torderel.Tool.UStVa.Interface.Properties.Resources.UstVaXmlStringBuilder, zeitraumtyp, zeitraum.Value)).Rows[0][0].ToString();
-            var b = Encoding.UTF8.GetBytes(zeitraumId);
+            var ustDatenXml = rwService.GetData(ord.Berater, ord.Mandant, ord.WjBeginn, ord.Datenpfad, string.Format(Torderel.Tool.UStVa.Interface.Properties.Resources.UstVaXmlStringBuilder, zeitraumtyp, zeitraum.Value)).Rows[0][0].ToString();
+            var b = Encoding.UTF8.GetBytes(ustDatenXml);
             var ds = new DataSet();
             using (var stream = new MemoryStream(b))
             {

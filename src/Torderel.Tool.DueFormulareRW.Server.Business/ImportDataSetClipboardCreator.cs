@@ -18,11 +18,11 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
         /// </summary>
         /// <param name="ds2">Der Datensatz von RW.</param>
         /// <param name="zeitraum">Zeitraum aus der UI.</param>
-        /// <param name="wjBeginn">Ordnungsmerkmal.</param>
+        /// <param name="ordnungsbegriff">Ordnungsmerkmal.</param>
         /// <returns>
         /// Eine DataTable für den Export ins RW.
         /// </returns>
-        public DataTable CreateImportDataSet(DataSet ds2, string zeitraum, IOrdnungsbegriff wjBeginn)
+        public DataTable CreateImportDataSet(DataSet ds2, string zeitraum, IOrdnungsbegriff ordnungsbegriff)
         {
             using var tracer = Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this);
 

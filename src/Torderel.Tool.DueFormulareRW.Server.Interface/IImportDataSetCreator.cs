@@ -4,6 +4,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Interface
 {
     public interface IImportDataSetCreator
     {
-        DataTable CreateImportDataSet(DataSet ds2, string zeitraum, IOrdnungsbegriff wjBeginn);
+        DataTable CreateImportDataSet(DataSet ds2, string zeitraum, IOrdnungsbegriff ordnungsbegriff);
     }
 }

@@ -15,16 +15,16 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
     internal sealed class GobdWorkItem : UIWorkItem
     {
         /// <summary>
-        /// The three bullet texts are combined below into the notice; M1 and M2 may appear
+        /// The three bullet texts are combined below into the notice; the first two may appear
         /// together, separated by a line feed.
         /// </summary>
-        private const string M1 =
+        private const string HinweisManuellErfasst =
             "\u2022    Die Werte der UStVA wurden manuell erfasst oder importierte Werte geändert.";
 
-        private const string M2 =
+        private const string HinweisNichtFestgeschrieben =
             "\u2022    Die Werte mindestens eines Unternehmensteils basieren auf nicht festgeschriebenen Buchungssätzen.";
 
-        private const string M3 =
+        private const string HinweisFestschreibungUnbekannt =
             "\u2022    Für mindestens einen Unternehmensteil liegen keine Informationen zur Festschreibung der Buchungssätze vor.";
 
         #region Fields
@@ -104,7 +104,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                         // Keine Importdaten sind immer OK
                         if (infoObj.StatusDatenaenderung)
                         {
-                            text = M1;
+                            text = HinweisManuellErfasst;
                         }
                         else
                         {
@@ -127,21 +127,21 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                             }
 
                             // Manuelle Datenänderung
-                            text = M1;
+                            text = HinweisManuellErfasst;
                         }
                         else
                         {
                             if (infoObj.StatusDatenaenderung == false)
                             {
                                 // Festschreibung aus
-                                text = M2;
+                                text = HinweisNichtFestgeschrieben;
                             }
                             else
                             {
                                 // Unlocked bookings plus manual changes report both causes in one
                                 // notice.
-                                text = M1 + "\n"
-                                     + M2;
+                                text = HinweisManuellErfasst + "\n"
+                                     + HinweisNichtFestgeschrieben;
                             }
                         }
                     }
@@ -150,11 +150,11 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                         if (infoObj.StatusDatenaenderung == false)
                         {
                             // Festschreibung fehlt
-                            text = M3;
+                            text = HinweisFestschreibungUnbekannt;
                         }
                         else
                         {
-                            text = M1;
+                            text = HinweisManuellErfasst;
                         }
                     }
 

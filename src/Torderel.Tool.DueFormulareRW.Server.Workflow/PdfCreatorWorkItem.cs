@@ -34,9 +34,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
         {
             // The PDF is printed first; its temporary file is then converted and extended with the
             // attachments.
-            var printResultInEnglish = CreatePdf();
+            var printedPdfPath = CreatePdf();
 
-            Filename = Step2CreateZugferdDocument(printResultInEnglish, ListEntries.ToArray());
+            Filename = Step2CreateZugferdDocument(printedPdfPath, ListEntries.ToArray());
 
             // Only attachments marked deletable are removed after embedding; the others stay in
             // place.

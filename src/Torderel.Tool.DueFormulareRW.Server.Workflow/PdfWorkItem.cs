@@ -208,17 +208,17 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 		private XmlFileItem CreateXml(string caption)
 		{
 			var        xdata_root = new XElement("daten");
-			bool konsolidierung;
+			bool hatDaten;
 
 			string filename = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), caption + ".xml");
 
 			// Only the sheet named "Konsolidierung" uses the consolidation header layout; every
 			// other sheet uses the import layout.
-			konsolidierung = AddData(caption, xdata_root, caption.Equals("Konsolidierung"));
+			hatDaten = AddData(caption, xdata_root, caption.Equals("Konsolidierung"));
 
 			// The file is only written when there is data, yet the entry is always deletable and
 			// names the path, even if no file was written.
-			if ( konsolidierung )
+			if ( hatDaten )
 			{
 				xdata_root.Save(filename);
 			}
@@ -227,7 +227,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				   {
 					   Caption   = caption,
 					   File      = filename,
-					   Valid     = konsolidierung,
+					   Valid     = hatDaten,
 					   Deletable = true
 				   };
 		}

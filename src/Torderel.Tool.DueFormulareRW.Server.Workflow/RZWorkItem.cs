@@ -515,10 +515,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 						}
 					}
 
-					int istaking = 1;
+					int umgebungsTyp = 1;
 					if (this.installedEnvironmentManager.GetInstalledEnvironment().IsCompanyBusiness)
 					{
-						istaking = 2;
+						umgebungsTyp = 2;
 					}
 
 					int iZeitraum = 0;
@@ -528,7 +528,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 					// RZ client give 100+10+2 = 112, and company business gives 2*10+2 = 22.
 					using (var scope = new TraceScope(DueRWCommonServer.DataTransfer, dueEnvironment.Formular.ToString(), 
 						(100 + ((rwtimestamp.IsInstalled) ? 10 : 20) + ((dueEnvironment.RZKomInstalled) ? 1 : 2)),
-						(((istaking * 10) + 2)),
+						(((umgebungsTyp * 10) + 2)),
 						(dueEnvironment.AnzahlKonsolidierung > 0) ? 1 : 0,
 						iZeitraum))
 					{
@@ -586,14 +586,14 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				sendWorkItem.Ob6 = "TBDR";
 				// These casts assume the dialog stored bool and char values under these State
 				// keys; a missing or differently typed entry throws.
-				bool fv = (bool)(State != null ? State["Fristverlaengerung"] : false);
-				Fristverlaengerung = fv ? 'J' : 'N';
+				bool fristverlaengerung = (bool)(State != null ? State["Fristverlaengerung"] : false);
+				Fristverlaengerung = fristverlaengerung ? 'J' : 'N';
 
-				bool bad = (bool)(State != null ? State["Berateradressdatendruck"] : false);
-				Berateradressdatendruck = bad ? 'J' : 'N';
+				bool beraterdatenSenden = (bool)(State != null ? State["Berateradressdatendruck"] : false);
+				Berateradressdatendruck = beraterdatenSenden ? 'J' : 'N';
 
-				bool akz = (bool)(State != null ? State["AnzeigeKZ"] : false);
-				AnzeigeKz = akz ? '1' : '0';
+				bool anzeigeKz = (bool)(State != null ? State["AnzeigeKZ"] : false);
+				AnzeigeKz = anzeigeKz ? '1' : '0';
 
 				// 'S' stands for immediate transmission in the trace; any other value is traced as
 				// batch mode.

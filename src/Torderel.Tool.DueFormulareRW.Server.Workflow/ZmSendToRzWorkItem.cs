@@ -373,7 +373,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this))
             {
                 var kennungZeitraum = zmObject.KennungZeitraum;
-                var wjBeginn = zmObject.WertJahr;
+                var jahr = zmObject.WertJahr;
 
                 int.TryParse(kennungZeitraum, out var nr);
                 // Identifiers 5 and 50 both denote the whole year and start on 1 January of
@@ -382,19 +382,19 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                 {
                     // zeitraumText is stored here and later passed to the overview update and the
                     // journal, so GetZeitraum must run before SendToRz.
-                    zeitraumText = wjBeginn;
-                    return new KeyValuePair<string, string>("Jahr", "1.1." + wjBeginn);
+                    zeitraumText = jahr;
+                    return new KeyValuePair<string, string>("Jahr", "1.1." + jahr);
                 }
                 if (nr >= 1 && nr <= 4)
                 {
-                    zeitraumText = String.Format("{0}. Quartal {1}", nr, wjBeginn);
+                    zeitraumText = String.Format("{0}. Quartal {1}", nr, jahr);
                     // Quarter n starts in month (n-1)*3+1, so quarter 3 of 2024 gives "1.7.2024"
                     // and the text "3. Quartal 2024".
-                    return new KeyValuePair<string, string>("Quartal", "1." + (((nr - 1) * 3) + 1).ToString() + "." + wjBeginn);
+                    return new KeyValuePair<string, string>("Quartal", "1." + (((nr - 1) * 3) + 1).ToString() + "." + jahr);
                 }
                 if (nr >= 21 && nr <= 32)
                 {
-                    var dat = String.Format("1.{0}.{1}", nr - 20, wjBeginn);
+                    var dat = String.Format("1.{0}.{1}", nr - 20, jahr);
                     try
                     {
                         // Parsing uses the current culture, so if it rejects the day-first string,
@@ -431,9 +431,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
         {
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this))
             {
-                var nUni = 1;
+                var umgebungsTyp = 1;
                 if (InstalledEnvironmentManager.GetInstalledEnvironment().IsCompanyBusiness)
-                    nUni = 2;
+                    umgebungsTyp = 2;
 
                 // A non-numeric period leaves num at 0 in the trace scope.
                 int.TryParse(anmeldezeitraum, out var num);
@@ -442,7 +442,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                     DueRWCommonServer.DataTransfer,
                     "ZM",
                     100 + (rwtimestamp.IsInstalled ? 10 : 20) + (dueEnvironment.RZKomInstalled ? 1 : 2),
-                    (nUni * 10) + 2,
+                    (umgebungsTyp * 10) + 2,
                     dueEnvironment.AnzahlKonsolidierung > 0 ? 1 : 0,
                     num))
                 {

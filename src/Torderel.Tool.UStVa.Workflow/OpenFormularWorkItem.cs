@@ -330,15 +330,15 @@ namespace Torderel.Tool.UStVa.Workflow
                     return false;
                 }
 
-                var ustId = st.EgLand;
+                var egLand = st.EgLand;
                 // An empty country code is accepted; only a set code other than "DE" blocks the
                 // open.
-                if (!string.IsNullOrEmpty(ustId) && !ustId.Equals("DE"))
+                if (!string.IsNullOrEmpty(egLand) && !egLand.Equals("DE"))
                 {
                     IMessageObject message = messageManager.CreateMessageObject("TBX17416");
                     message.Identification = "TBX17416";
                     message.Title = "DÜ Formulare Rechnungswesen";
-                    message.Text = "Für diesen Mandanten ist eine ausländische USt-IdNr ('" + ustId + "') hinterlegt.\n\n" +
+                    message.Text = "Für diesen Mandanten ist eine ausländische USt-IdNr ('" + egLand + "') hinterlegt.\n\n" +
                                    "Die Zusammenfassende Meldung kann nur für deutsche USt-IdNr ausgefüllt werden.";
 
                     message.Severity = MessageSeverities.Error;

@@ -35,10 +35,10 @@ namespace Torderel.Tool.UStVa.Workflow
                         
             // Any Formular value other than the two named ones falls through to ZmStammdaten, so a
             // new form type must be added here explicitly.
-            if(Selected.Formular == ((int)USTVERANKOENDUNG.USTVA))
+            if(Selected.Formular == ((int)FormularArt.USTVA))
             {
                 StammdatenObject = new UstVaStammdaten();
-            } else if(Selected.Formular == ((int)USTVERANKOENDUNG.USTVA11))
+            } else if(Selected.Formular == ((int)FormularArt.USTVA11))
             {
                 StammdatenObject = new Ust11Stammdaten();
             } else
@@ -56,7 +56,7 @@ namespace Torderel.Tool.UStVa.Workflow
             StammdatenObject.Zeitraum = Selected.SelectedZeitraum.NamedRangeExcel;
 
             // The period range is marked with "X" for every form except the summary report.
-            if(Selected.Formular != (int)USTVERANKOENDUNG.ZUSAMMENFASSENDE_MELDUNG)
+            if(Selected.Formular != (int)FormularArt.ZUSAMMENFASSENDE_MELDUNG)
             {
                 ListMasterData.Add(new KeyValuePair<string, string>(Selected.SelectedZeitraum.NamedRangeExcel, "X"));
                 Torderel.Framework.Diagnostics.Tracer.Information("Torderel.Tool.UStVa.Presentation", "Setze X {0}", new object [] { Selected.SelectedZeitraum.NamedRangeExcel});

@@ -3,7 +3,7 @@ namespace Torderel.Tool.UStVa.Business
     /// <summary>
     /// The forms, numbered as FormularMandant.Formular.
     /// </summary>
-    public enum USTVERANKOENDUNG
+    public enum FormularArt
     {
         USTVA = 0,
         USTVA11 = 1,
