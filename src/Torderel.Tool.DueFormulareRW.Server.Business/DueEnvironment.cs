@@ -27,8 +27,8 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
 
             // The component is asked once here; RZKomInstalled and RZProgPath stay fixed for the
             // object's lifetime, and RZProgPath is empty when the component is not installed.
-            RZKomInstalled = environmentManager.GetComponent("B0000001").IsSuccessfullyInstalled();
-            this.RZProgPath = RZKomInstalled ? environmentManager.GetComponent("B0000001").ProgPath : "";
+            RZKomInstalled = environmentManager.GetComponent(GlobalConstants.RZKomID).IsSuccessfullyInstalled();
+            this.RZProgPath = RZKomInstalled ? environmentManager.GetComponent(GlobalConstants.RZKomID).ProgPath : "";
 
 		    //Initialisations
 		    Typ = string.Empty;
@@ -142,7 +142,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
         /// </summary>
         public string ProgPath
         {
-            get { return this.environmentManager.GetComponent("T0000174").ProgPath; }
+            get { return this.environmentManager.GetComponent(GlobalConstants.ComponentID).ProgPath; }
         }
 
 		/// <summary>
@@ -200,8 +200,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
 			// the caller.
 			using (var context = cc.CreateContext("CCTST003", "RZKomm", "1.0"))
 			{ 
-				var ret = cc.SystemOperations.ReadSystemInfo(context);
-				return ret.IsConfigured;
+				return cc.SystemOperations.ReadSystemInfo(context).IsConfigured;
 			}
 		}
 	}

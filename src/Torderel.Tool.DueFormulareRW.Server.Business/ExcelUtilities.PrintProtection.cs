@@ -9,7 +9,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
         {
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this))
             {
-                var sheets = ((dynamic)ThisWorkbook).Worksheets;
+                var sheets = ThisWorkbook.Worksheets;
                 var selected = false;
 
                 foreach (var sheet in sheets)
@@ -40,7 +40,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
 
                         // ActiveWindow reflects the sheet just activated, so the scroll applies to
                         // it.
-                        var Window = ((dynamic)ExcelInstance).ActiveWindow;
+                        var Window = ExcelInstance.ActiveWindow;
 
                         Window.ScrollRow = 1;
                         Window.ScrollColumn = 1;

@@ -100,8 +100,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             {
                 zeitraumTxt = zeitraum.Key;
             }
-            DataTable ds3 = creator.CreateImportDataSet(ds2, zeitraumTxt, ord);
-            return ds3;
+            return creator.CreateImportDataSet(ds2, zeitraumTxt, ord);
         }
 
         #endregion IImport

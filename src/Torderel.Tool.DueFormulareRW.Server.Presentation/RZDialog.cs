@@ -43,7 +43,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
             var list = new ListView { View = View.Details, FullRowSelect = true, Location = new Point(12, 64), Size = new Size(436, 220) };
             list.Columns.Add("Kennziffer", 120);
             list.Columns.Add("Wert", 290);
-            var values = excelBusinessLayer.ReadWorksheetValues("XML_SE");
+            var values = excelBusinessLayer.ReadWorksheetValues(GlobalConstants.KZWorksheet);
             if (values != null)
             {
                 for (var i = values.GetLowerBound(0); i <= values.GetUpperBound(0); i++)

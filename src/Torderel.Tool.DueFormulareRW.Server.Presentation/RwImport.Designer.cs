@@ -160,7 +160,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
 		{
 			using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this, new object[] { sender, e }))
 			{
-				var smartPart = (BerManDPView)this.workItem.Items.AddNew<BerManDPView>();
+				var smartPart = this.workItem.Items.AddNew<BerManDPView>();
 				if (smartPart.ShowDialog() == DialogResult.OK)
 				{
 					this.Controller.Ordnungsbegriff = smartPart.SelectedOrd;
@@ -257,8 +257,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
 				this.openFileDialog1.Filter = "Textdateien (*.CSV;*.TXT)|*.CSV;*.TXT";
 				if (this.openFileDialog1.ShowInSTAThread(null) == DialogResult.OK)
 				{
-					var sb = string.Join("|", this.openFileDialog1.FileNames);
-					this.txtFolderAscii.Text = sb;
+					this.txtFolderAscii.Text = string.Join("|", this.openFileDialog1.FileNames);
 				}
 			}
 		}

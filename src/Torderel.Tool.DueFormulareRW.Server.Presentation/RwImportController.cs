@@ -46,7 +46,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Presentation
             {
                 // Reading before Filename has been set throws, because ToString is called on the
                 // stored value.
-                return ((object)this.State["Filename"]).ToString();
+                return this.State["Filename"].ToString();
             }
 
             set

@@ -89,7 +89,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
             plugInManager.ActivatePlugIns();
 
             var manager = RootWorkItem.Services.Get<IPDFProfileManager>();
-            manager.InitAllReload("T0000174", string.Empty);
+            manager.InitAllReload(GlobalConstants.ComponentID, string.Empty);
             var pdfPrinter = manager.CreateProfileCollection(OwnerType.DueInternal, PDFTool.PrinttoolAXED, ExtendedType.Unknown, SortOrder.Name).GetProfileFromID(105).PDFPrinter;
             // A unique printer name avoids clashes with other printer instances created at the
             // same time.
@@ -143,7 +143,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                     }
                     catch (Exception)
                     {
-                        globalPdfSavePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TORDEREL", "T0000174");
+                        globalPdfSavePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "TORDEREL", GlobalConstants.ComponentID);
                         Directory.CreateDirectory(globalPdfSavePath);
                         // globalPdfSavePath wieder schreiben
                         settings.SetSetting("GobdPdfPath", globalPdfSavePath);

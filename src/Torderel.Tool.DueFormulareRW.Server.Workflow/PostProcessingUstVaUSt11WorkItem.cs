@@ -234,8 +234,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 			try
 			{
-				var dtZeitraum = Utils.GetDate(Convert.ToInt32(strDatum), Convert.ToInt32(strZeit));
-				return dtZeitraum;
+				return Utils.GetDate(Convert.ToInt32(strDatum), Convert.ToInt32(strZeit));
 			}
 			catch ( Exception error )
 			{

@@ -136,8 +136,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 
 				var pkz = key.Substring(4);
 				var xel = new XElement("Pseudo_Kennziffer_Wert", new XElement("Pseudo_Kennziffer", pkz), new XElement("Pseudo_Wert", value));
-				var temp = xel.ToString(SaveOptions.DisableFormatting);
-				sbpkz.Append(temp);
+				sbpkz.Append(xel.ToString(SaveOptions.DisableFormatting));
 			}
 		}
 
@@ -167,7 +166,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				string xml = Torderel.Tool.UStVa.Interface.Properties.Resources.UstVaXmlContent;
 
 				string beratname = GetKennziffern("BeraterNameMandant");
-				string version = "3.61";
 				// The client name is cut to 25 characters before escaping, so the escaped text can
 				// grow longer than 25.
 				if (beratname.Length > 25)
@@ -212,7 +210,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 					GetKennziffern("Anmeldezeitraum"),
 					steuNr,
 					sWJ,
-					version,
+					GlobalConstants.PgmVersionXml,
 					GetKennziffern("Finanzamtsnummer"),
 					GetKennziffern("Bezirksnummer"),
 					GetKennziffern("Unterscheidungsnr"),
@@ -248,14 +246,12 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 			{
 				return string.Empty;
 			}
-			var xel = new XElement("Festschreibung", GetKennziffern("Festschreibung"));
-			return xel.ToString(SaveOptions.DisableFormatting);
+			return new XElement("Festschreibung", GetKennziffern("Festschreibung")).ToString(SaveOptions.DisableFormatting);
 		}
 
 		private string GetProgrammtabelle()
 		{
-			var tab = string.Empty;
-			return tab;
+			return string.Empty;
 		}
 
 		private string GetErstellungszeitraum()
@@ -264,8 +260,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 			{
 				return string.Empty;
 			}
-			var xel = new XElement("Erstellungszeitpunkt", GetKennziffern("Erstellungszeitpunkt"));
-			return xel.ToString(SaveOptions.DisableFormatting);
+			return new XElement("Erstellungszeitpunkt", GetKennziffern("Erstellungszeitpunkt")).ToString(SaveOptions.DisableFormatting);
 		}
 
 		private string GetKennziffern(string key)
@@ -313,7 +308,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 				kennziffern = new Dictionary<string, string>();
 				var sbkz = new StringBuilder();
 				var sbukz = new StringBuilder();
-				var values = excelBusinessLayer.ReadWorksheetValues("XML_SE");
+				var values = excelBusinessLayer.ReadWorksheetValues(GlobalConstants.KZWorksheet);
 				var kz23x = false;
 				XElement bkz23 = null;
 				// The upper bound is included, so the last row of the sheet is read as well.
@@ -709,8 +704,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 		{
 			using (Tracer.TraceMethod("InitContext"))
 			{
-				var context = ccManager.CreateContext("T0000174", "DÜ Formulare Rechnungswesen", "1.0");
-				return context;
+				return ccManager.CreateContext(GlobalConstants.ComponentID, "DÜ Formulare Rechnungswesen", GlobalConstants.Version);
 			}
 		}
 
@@ -738,7 +732,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
 						using (var folder = context.AddNewFolder(CCDirection.OneWayApplicationRz, et, "DÜ Formulare Rechnungswesen", eor, "", "", false, true, true, null))
 						{
 							var td = ccManager.CreateTechnicalContentDescription(string.Empty);
-							var order = folder.AddNewOrder(CCOrderType.Standard, GetOrderName(), eor, GetRzApplication(), "0361 ", td, ' ', string.Empty, null);
+							var order = folder.AddNewOrder(CCOrderType.Standard, GetOrderName(), eor, GetRzApplication(), GlobalConstants.PgmVersionMeta, td, ' ', string.Empty, null);
 							var dataItem = order.AddNewDataItem(CCDataItemType.KeepSettings, td, "1 ", false);
 							using (var ms = new MemoryStream())
 							{

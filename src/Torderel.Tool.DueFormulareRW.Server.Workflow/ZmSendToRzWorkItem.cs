@@ -361,7 +361,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
         private string GetVersion()
         {
             using (Tracer.TraceMethod("Torderel.Tool.UstVAAusgabe", this))
-                return "3.61";
+                return GlobalConstants.PgmVersionXml;
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
                 // Returns the program path only when the component reports a successful install;
                 // any failure is traced and yields an empty string so the COM caller never sees an
                 // exception.
-                var component = GetConfigDb().GetComponent("T0000174");
+                var component = GetConfigDb().GetComponent(GlobalConstants.ComponentID);
                 if (component.IsSuccessfullyInstalled())
                 {
                     return component.ProgPath;
@@ -158,7 +158,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
         [UsedImplicitly]
         public string GetSetting(string key)
         {
-            var configKeySection = GetConfigDb().GetComponent("T0000174")
+            var configKeySection = GetConfigDb().GetComponent(GlobalConstants.ComponentID)
                 .GetAppSectionCurrentUser(ConfigKeySection.ToolUse);
             if (configKeySection.ExistsEntry(key))
             {
@@ -248,7 +248,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
         {
             try
             {
-                return GetConfigDb().GetComponent("T0000174").InstallDate;
+                return GetConfigDb().GetComponent(GlobalConstants.ComponentID).InstallDate;
             }
             catch (Exception e)
             {
@@ -286,7 +286,7 @@ namespace Torderel.Tool.DueFormulareRW.Server
         [UsedImplicitly]
         public void SetSetting(string key, string value)
         {
-            GetConfigDb().GetComponent("T0000174").GetAppSectionCurrentUser(ConfigKeySection.ToolUse)
+            GetConfigDb().GetComponent(GlobalConstants.ComponentID).GetAppSectionCurrentUser(ConfigKeySection.ToolUse)
                 .GetEntry(key).Value = value;
         }
 

@@ -555,9 +555,9 @@ namespace Torderel.Tool.UStVa.Business
 						// Anything that is not a PersonTyp is treated as an UnternehmenTyp.
 						if (adressatTyp is PersonTyp)
 						{
-							return ((PersonTyp)(object)adressatTyp).PersoenlicheDaten.Umsatzsteuer;
+							return ((PersonTyp)adressatTyp).PersoenlicheDaten.Umsatzsteuer;
 						}
-						return ((UnternehmenTyp)(object)adressatTyp).BetrieblicheDaten.Umsatzsteuer;
+						return ((UnternehmenTyp)adressatTyp).BetrieblicheDaten.Umsatzsteuer;
 					}
 			}
 			return null;

@@ -83,7 +83,7 @@ namespace Torderel.Tool.UStVa.Workflow
             // Stored in State before the dialog opens so the dialog's pages can bind to the same
             // instance that OnSaveSettings later writes.
             setting = settingsManager.ReadSettings<SettingsDue>("CurrentUser", "DueSettings", shouldThrow: true, notPresentBehavior: NotPresentBehavior.None);
-            base.State["DueSettings"] =(object) setting;
+            base.State["DueSettings"] = setting;
 
 
             ISettingsDialogWorkItem sdWorkItem = RootWorkItem.Services.Get<IWorkItemManager>(shouldThrow: true).GetWorkItem(this, typeof(ISettingsDialogWorkItem)) as ISettingsDialogWorkItem;
