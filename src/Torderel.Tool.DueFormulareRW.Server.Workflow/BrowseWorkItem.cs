@@ -38,7 +38,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
                     continue;
                 }
                 kennziffern.Add(new KennzifferMap { Key = key, Value = values.GetUpperBound(1) > col0 ? values[i, col0 + 1]?.ToString() : null });
-                rows.Add(i - row0 + 1);
+                rows.Add(i);
             }
             State["Kennziffern"] = kennziffern;
 
@@ -51,10 +51,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Workflow
             // Only changed values are written, so untouched cells keep their formulas.
             for (var k = 0; k < kennziffern.Count; k++)
             {
-                var old = values.GetUpperBound(1) > col0 ? values[row0 + rows[k] - 1, col0 + 1]?.ToString() : null;
+                var old = values.GetUpperBound(1) > col0 ? values[rows[k], col0 + 1]?.ToString() : null;
                 if ((kennziffern[k].Value ?? string.Empty) != (old ?? string.Empty))
                 {
-                    sheet.UsedRange.Cells[rows[k], 2].Value = kennziffern[k].Value;
+                    sheet.UsedRange.Cells[rows[k] - row0 + 1, 2].Value = kennziffern[k].Value;
                 }
             }
         }
