@@ -51,11 +51,10 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             // stay in the table.
             try
             {
-                string val = "";
                 foreach (DataRow dr in ds2.Tables["Kennziffer_Wert"].Rows)
                 {
                     var i = Convert.ToInt32(dr[0]);
-                    val = "";
+                    string val = "";
                     switch (i)
                     {
                         case 36:
