@@ -139,8 +139,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 ExcelUtilities.SetSteuerNrOhne(PrintObject);
             }
 
-            var selectedSheets = PrintObject.Sheets.FindAll(item => item.IsChecked);
-
             if (!string.IsNullOrEmpty(PrintObject.PrePrintMacro))
             {
                 if (PrintObject.MacroWithPrintObject)
@@ -153,6 +151,7 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                 }
             }
 
+            var selectedSheets = PrintObject.Sheets.FindAll(item => item.IsChecked);
             ExcelUtilities.SelectSheets(selectedSheets);
             return activeSheetName;
         }
