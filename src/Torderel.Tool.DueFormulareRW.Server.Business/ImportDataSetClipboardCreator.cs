@@ -47,9 +47,9 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
             // The second row is a header, so the data starts at the third row.
             ds.Rows.Add("Zeile", "Sachverhalt", "Kz", "Bemessungsgrundlage", "Kz", "Steuer");
 
-            // An error stops the remaining code rows without a message, and the rows added so far
-            // stay in the table.
-            try
+            // A missing code table leaves out the code rows; a value that does not convert throws,
+            // as in the ASCII creator, so no table with part of the rows is imported.
+            if (ds2.Tables.Contains("Kennziffer_Wert"))
             {
                 foreach (DataRow dr in ds2.Tables["Kennziffer_Wert"].Rows)
                 {
@@ -142,9 +142,6 @@ namespace Torderel.Tool.DueFormulareRW.Server.Business
                             }
                     }
                 }
-            }
-            catch
-            {
             }
 
             try

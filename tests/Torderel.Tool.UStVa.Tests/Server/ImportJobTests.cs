@@ -149,6 +149,11 @@ namespace Torderel.Tool.UStVa.Tests
                 "<Kennziffer_Wert><Kennziffer>86</Kennziffer><Wert>500</Wert></Kennziffer_Wert>" +
                 "<Pseudo_Kennziffer_Wert><Pseudo_Kennziffer>X1</Pseudo_Kennziffer><Wert>19000</Wert></Pseudo_Kennziffer_Wert>";
             Assert.Contains("1|leer|86|500||", Rows(new Import(new UIWorkItem(), new Accounting { Figures = figures }).MakeRwImport(Client(), Quarter, 1, 1)));
+
+            // A figure without a value stops the import, rather than leaving out the rows after it.
+            figures = "<Kennziffer_Wert><Kennziffer>66</Kennziffer><Wert></Wert></Kennziffer_Wert>" +
+                "<Kennziffer_Wert><Kennziffer>83</Kennziffer><Wert>1300</Wert></Kennziffer_Wert>";
+            Assert.Throws<FormatException>(() => new Import(new UIWorkItem(), new Accounting { Figures = figures }).MakeRwImport(Client(), Quarter, 1, 1));
         }
     }
 }
